@@ -1,0 +1,37 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace HPS {
+    /// <summary>
+    /// Wraps a native ViewKit array. ownMem decides whether this wrapper frees the native storage.
+    /// </summary>
+    internal class ViewKitArray : InternalHPSArray<Publish.ViewKit>{
+        public ViewKitArray(IntPtr cPtr, bool ownMem): base(cPtr, ownMem){}
+        protected override void DeleteArray(HandleRef cptr) {
+            HPS_pinvoke_hps_sprk_publish.HPS_ViewKitArray_Delete(cptr);
+        }
+
+        protected override int ShowArrayCount(HandleRef cptr) {
+            return HPS_pinvoke_hps_sprk_publish.HPS_ViewKitArray_Count(cptr);
+        }
+
+        protected override IntPtr GetHandle(Publish.ViewKit item) {
+            return Publish.ViewKit.getCPtr(item).Handle;
+        }
+
+        protected override void ShowArray(HandleRef cptr, IntPtr[] out_array) {
+             HPS_pinvoke_hps_sprk_publish.HPS_ViewKitArray_ShowArray(cptr, out_array);
+        }
+
+        /// <summary>
+        /// Builds one native handle per view, in input order. The caller keeps the kits alive while
+        /// the handles are in use.
+        /// </summary>
+        public static void ToCptrArray(Publish.ViewKit[] in_array, out IntPtr[] out_array)
+        {
+            out_array = new IntPtr[in_array.Length];
+            for(int i = 0; i < in_array.Length; ++i)
+                out_array[i] = Publish.ViewKit.getCPtr(in_array[i]).Handle;
+        }
+    }
+}
