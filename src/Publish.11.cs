@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Runtime.InteropServices;
 
-using static HPS_pinvoke_hps_sprk_publish;
+using static HPS.HPS_pinvoke_hps_sprk_publish;
 
 namespace HPS {
 	/*! \class HPS.Publish

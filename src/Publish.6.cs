@@ -192,7 +192,7 @@ namespace HPS
             public HPS.Publish.ArtworkKit SetViews(HPS.Publish.ViewKit[] in_views)
             {
                 IntPtr[] tempS1;
-                HPS.Publish.ViewKitArray.ToCptrArray(in_views, out tempS1);
+                HPS.ViewKitArray.ToCptrArray(in_views, out tempS1);
                 HPS_pinvoke_hps_sprk_publish.HPS_Publish_ArtworkKit_SetViews(cptr, tempS1, in_views.Length);
                 if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending)
                     throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
@@ -205,7 +205,7 @@ namespace HPS
             public HPS.Publish.ArtworkKit AddViews(HPS.Publish.ViewKit[] in_views)
             {
                 IntPtr[] tempS1;
-                HPS.Publish.ViewKitArray.ToCptrArray(in_views, out tempS1);
+                HPS.ViewKitArray.ToCptrArray(in_views, out tempS1);
                 HPS_pinvoke_hps_sprk_publish.HPS_Publish_ArtworkKit_AddViews(cptr, tempS1, in_views.Length);
                 if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending)
                     throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
@@ -401,7 +401,7 @@ namespace HPS
                     throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
                 // The returned native array is owned by this temporary and freed by Dispose once
                 // it has been copied out.
-                HPS.Publish.ViewKitArray tempS0 = new HPS.Publish.ViewKitArray(tempOut0, true);
+                HPS.ViewKitArray tempS0 = new HPS.ViewKitArray(tempOut0, true);
                 tempS0.ShowArray(out out_views);
                 tempS0.Dispose();
                 return temp;

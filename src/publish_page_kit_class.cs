@@ -578,7 +578,7 @@ public bool ShowAnnotations(out Publish.AnnotationKit[] out_annotations,out IntR
 	// The second constructor argument is true, so the wrapper takes the native array handle
 	// returned above; it is disposed right after ShowArray has copied its elements into the
 	// managed out array, and the managed array is what the caller keeps.
-	var out_annotations_ = new Publish.AnnotationKitArray(_out_annotations_, true);
+	var out_annotations_ = new AnnotationKitArray(_out_annotations_, true);
 	out_annotations_.ShowArray(out out_annotations);
 	out_annotations_.Dispose();
 	// Locations come back as a separate native array, unwrapped the same way; each rectangle is
@@ -603,7 +603,7 @@ public bool ShowText(out Publish.TextKit[] out_text,out IntRectangle[] out_locat
 	if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) {
 		throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 	}
-	var out_text_ = new Publish.TextKitArray(_out_text_, true);
+	var out_text_ = new TextKitArray(_out_text_, true);
 	out_text_.ShowArray(out out_text);
 	out_text_.Dispose();
 	var out_locations_ = new IntRectangleArray(_out_locations_, true);
@@ -623,7 +623,7 @@ public bool ShowImages(out Publish.ImageKit[] out_images,out IntRectangle[] out_
 	if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) {
 		throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 	}
-	var out_images_ = new Publish.ImageKitArray(_out_images_, true);
+	var out_images_ = new ImageKitArray(_out_images_, true);
 	out_images_.ShowArray(out out_images);
 	out_images_.Dispose();
 	var out_locations_ = new IntRectangleArray(_out_locations_, true);

@@ -1,0 +1,27 @@
+// Stand-in for the native publishing library (shared/STANDIN.md section 2): the entry points of the File.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.InteropServices;
+
+namespace HPS
+{
+  internal static partial class HPS_pinvoke_hps_sprk_publish
+  {
+    internal static void HPS_Publish_File_delete(HandleRef h) { Delete(h); }
+    internal static IntPtr HPS_Publish_File_CreateDocument_0(string in_file_name) { return NotYet<IntPtr>(); }
+    internal static IntPtr HPS_Publish_File_CreateDocument_1() { return NotYet<IntPtr>(); }
+    internal static void HPS_Publish_File_ExportPDF_0(HandleRef in_cad_model, string in_file_name, HandleRef in_options) { NotYet<object>(); }
+    internal static void HPS_Publish_File_ExportPDF_1(IntPtr[] temp_array, int in_key_paths_count, string in_file_name, HandleRef in_options) { NotYet<object>(); }
+    internal static void HPS_Publish_File_ExportPDF_2(HandleRef in_key_path, string in_file_name, HandleRef in_options) { NotYet<object>(); }
+    internal static void HPS_Publish_File_ExportPDF_3(HandleRef in_cad_model, IntPtr[] temp_array, int in_additional_key_paths_count, string in_file_name, HandleRef in_options) { NotYet<object>(); }
+    internal static void HPS_Publish_File_ExportPDF_4(HandleRef in_annotation, string in_file_name, HandleRef in_options) { NotYet<object>(); }
+    internal static void HPS_Publish_File_ExportPDF_5(HandleRef in_document, string in_file_name, HandleRef in_options) { NotYet<object>(); }
+    internal static void HPS_Publish_File_ExportPDF_6(HandleRef in_document, string in_file_name) { NotYet<object>(); }
+    internal static void HPS_Publish_File_ExportHTML_0(HandleRef in_cad_model, string in_file_name, string in_template_name, bool in_include_measurement_information) { NotYet<object>(); }
+    internal static void HPS_Publish_File_ExportHTML_1(IntPtr[] temp_array, int in_key_paths_count, string in_file_name, string in_template_name) { NotYet<object>(); }
+    internal static void HPS_Publish_File_ExportHTML_2(HandleRef in_key_path, string in_file_name, string in_template_name) { NotYet<object>(); }
+    internal static void HPS_Publish_File_ExportHTML_3(HandleRef in_cad_model, IntPtr[] temp_array, int in_additional_key_paths_count, string in_file_name, string in_template_name, bool in_include_measurement_information) { NotYet<object>(); }
+    internal static IntPtr HPS_Publish_File_File(HandleRef in_that) { return NotYet<IntPtr>(); }
+  }
+}
