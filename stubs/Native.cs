@@ -64,10 +64,14 @@ namespace HPS
       return Fail<T>(o == null ? Invalid(h) : new ArgumentException("The object " + h.Handle + " is not a " + typeof(T).Name + "."));
     }
 
+    /// <summary>The kit behind a handle: a kit's own, a live document's settings or a live page's content.</summary>
     internal static Kit K(HandleRef h, Type kind)
     {
-      var k = Get<Kit>(h);
-      return k == null || k.Kind == kind ? k : Fail<Kit>(new ArgumentException("The object " + h.Handle + " is a " + k.Kind + ", not a " + kind + "."));
+      var o = Get<object>(h);
+      if (o is Doc) o = D(h) == null ? null : ((Doc)o).Settings;
+      else if (o is LivePage) o = Page(h) == null ? null : ((LivePage)o).Content;
+      var k = o as Kit;
+      return o == null || (k != null && k.Kind == kind) ? k : Fail<Kit>(new ArgumentException("The object " + h.Handle + " is not a " + kind + "."));
     }
 
     // ---- values: copies in, copies out ----
@@ -177,7 +181,6 @@ namespace HPS
       return a;
     }
 
-    internal static T NotYet<T>() { return Fail<T>(new NotSupportedException("This part of the library is not available yet.")); }
 
     /// <summary>The settings that export applies where a kit leaves them unset.</summary>
     internal static Kit Defaults(Type kind)
