@@ -186,9 +186,27 @@ namespace HPS
     internal static Kit Defaults(Type kind)
     {
       var k = new Kit(kind);
+      Action<string, object> set = (name, value) => k.Settings[name] = value;
+      var black = new RGBColor(0, 0, 0);
       switch (kind)
       {
-        case PageKit: k.Settings["Format"] = Publish.Page.Format.Letter; k.Settings["Orientation"] = Publish.Page.Orientation.Portrait; break;
+        case PageKit: set("Format", Publish.Page.Format.Letter); set("Orientation", Publish.Page.Orientation.Portrait); break;
+        case TextKit:
+          set("Font", new object[] { Publish.Text.Font.Type.BuiltIn, Publish.Text.Font.Name.Helvetica, null, Publish.Text.Language.ASCII, false });
+          set("Size", 12); set("Color", black); break;
+        case LinkKit: set("BorderWidth", 0); set("Highlighting", Publish.Highlighting.Mode.Invert); break;
+        case AnnotationKit: set("BackgroundColor", new RGBColor(1, 1, 1)); set("BorderWidth", 1); break;
+        case ButtonKit: case CheckBoxKit: case RadioButtonKit: case ListBoxKit: case DropDownListKit: case SignatureFieldKit: case TextFieldKit:
+          set("Font", new object[] { Publish.Text.Font.Type.BuiltIn, Publish.Text.Font.Name.Helvetica, null, Publish.Text.Font.Style.Regular });
+          set("FontSize", 10); set("TextColor", black); set("Visibility", true); set("Printability", true); set("Lock", false);
+          set("Border", true); set("BorderColor", black); set("BorderThickness", Publish.Border.Thickness.Thin); set("BorderStyle", Publish.Border.Style.Solid);
+          set("TextRotation", Publish.Text.Rotation.None);
+          if (kind == TextFieldKit) { set("Multiline", false); set("Scrolling", true); set("ReadOnly", false); set("TextJustification", HPS.Text.Justification.Left); }
+          if (kind == CheckBoxKit || kind == RadioButtonKit) set("DefaultState", false);
+          if (kind == RadioButtonKit) set("Grouping", false);
+          if (kind == ListBoxKit) set("MultipleSelection", false);
+          if (kind == DropDownListKit) { set("CustomText", false); set("SpellChecking", true); set("ImmediateCommit", false); }
+          break;
       }
       return k;
     }

@@ -56,11 +56,11 @@ namespace HPS
 
     static string Text(object value) { return value as string; }
     static IEnumerable<object[]> Rows(Kit kit, string name) { return ((kit == null ? null : kit[name]) as List<object> ?? new List<object>()).Select(r => Parts(r) ?? new[] { r }); }
-    static T Part<T>(Kit kit, string name, int index = 0, T otherwise = default(T))
+    static T Part<T>(Kit kit, string name, int index = 0)
     {
       var v = kit == null ? null : kit[name];
       var p = v == null ? null : Parts(v) ?? new[] { v };
-      return p != null && index < p.Length && p[index] is T ? (T)p[index] : otherwise;
+      return p != null && index < p.Length && p[index] is T ? (T)p[index] : default(T);
     }
 
     static readonly Dictionary<Publish.Page.Format, XSize> PageSizes = new Dictionary<Publish.Page.Format, XSize>
@@ -116,11 +116,12 @@ namespace HPS
       return index < (ulong)d.Pages.Count ? New(d.Pages[(int)index]) : Fail<IntPtr>(new IndexOutOfRangeException("The document has " + d.Pages.Count + " pages, no page " + index + "."));
     }
 
-    static readonly (string List, Publish.Field.Type Type)[] FieldLists =
+    static readonly (string List, Publish.Field.Type Type, Type Kind)[] FieldLists =
     {
-      ("Buttons", Publish.Field.Type.Button), ("CheckBoxes", Publish.Field.Type.CheckBox), ("RadioButtons", Publish.Field.Type.RadioButton),
-      ("ListBoxes", Publish.Field.Type.ListBox), ("DropDownLists", Publish.Field.Type.DropDown),
-      ("SignatureFields", Publish.Field.Type.DigitalSignature), ("TextFields", Publish.Field.Type.Text),
+      ("Buttons", Publish.Field.Type.Button, ButtonKit), ("CheckBoxes", Publish.Field.Type.CheckBox, CheckBoxKit),
+      ("RadioButtons", Publish.Field.Type.RadioButton, RadioButtonKit), ("ListBoxes", Publish.Field.Type.ListBox, ListBoxKit),
+      ("DropDownLists", Publish.Field.Type.DropDown, DropDownListKit), ("SignatureFields", Publish.Field.Type.DigitalSignature, SignatureFieldKit),
+      ("TextFields", Publish.Field.Type.Text, TextFieldKit),
     };
 
     static string FieldName(Kit field, string list, int index) { return Part<string>(field, "Name") ?? list.TrimEnd('s', 'e') + index; }
@@ -324,16 +325,16 @@ namespace HPS
     static XColor Color(RGBColor c) { Func<float, int> b = v => (int)Math.Round(Math.Max(0, Math.Min(1, v)) * 255); return XColor.FromArgb(255, b(c.red), b(c.green), b(c.blue)); }
     static PdfArray ColorArray(PdfDocument pdf, RGBColor c) { return new PdfArray(pdf, new PdfReal(c.red), new PdfReal(c.green), new PdfReal(c.blue)); }
 
-    static XFont Font(Kit kit, string sizeName, double size)
+    static XFont Font(Kit kit, string sizeName)
     {
-      var type = Part(kit, "Font", 0, Publish.Text.Font.Type.BuiltIn);
-      var name = Part(kit, "Font", 1, Publish.Text.Font.Name.Helvetica);
+      var type = Part<Publish.Text.Font.Type>(kit, "Font", 0);
+      var name = Part<Publish.Text.Font.Name>(kit, "Font", 1);
       var family = type == Publish.Text.Font.Type.Explicit ? Part<string>(kit, "Font", 2) : name.ToString().StartsWith("Times") ? "DejaVu Serif" : name.ToString().StartsWith("Courier") ? "DejaVu Sans Mono" : "DejaVu Sans";
-      var style = Part(kit, "Font", 3, Publish.Text.Font.Style.Regular);
+      var style = Part<Publish.Text.Font.Style>(kit, "Font", 3);
       var n = name.ToString();
       bool bold = type == Publish.Text.Font.Type.Explicit ? style == Publish.Text.Font.Style.Bold || style == Publish.Text.Font.Style.BoldItalic : n.Contains("Bold");
       bool italic = type == Publish.Text.Font.Type.Explicit ? style == Publish.Text.Font.Style.Italic || style == Publish.Text.Font.Style.BoldItalic : n.Contains("Italic") || n.Contains("Oblique");
-      return new XFont(family, Part(kit, sizeName, 0, (int)size), (bold ? XFontStyle.Bold : 0) | (italic ? XFontStyle.Italic : 0), new XPdfFontOptions(PdfFontEncoding.Unicode));
+      return new XFont(family, Part<int>(kit, sizeName), (bold ? XFontStyle.Bold : 0) | (italic ? XFontStyle.Italic : 0), new XPdfFontOptions(PdfFontEncoding.Unicode));
     }
 
     static void DrawText(XGraphics g, string text, XFont font, RGBColor color, XRect box)
@@ -353,15 +354,16 @@ namespace HPS
       return action;
     }
 
-    static void DrawAnnotation(XGraphics g, PdfPage page, Kit annotation, IntRectangle location)
+    static void DrawAnnotation(XGraphics g, PdfPage page, Kit kit, IntRectangle location)
     {
       var box = Box(page, location);
+      var annotation = Setting(kit, AnnotationKit);
       var poster = Part<Kit>(annotation, "PosterImage");
       if (poster != null && Part<string>(poster, "File") != null)
         using (var image = XImage.FromFile(Part<string>(poster, "File"))) g.DrawImage(image, box);
       else
-        g.DrawRectangle(new XSolidBrush(Color(Part(annotation, "BackgroundColor", 0, new RGBColor(1, 1, 1)))), box);
-      g.DrawRectangle(new XPen(XColors.Black, Math.Max(1, Part(annotation, "BorderWidth", 0, 1))), box);
+        g.DrawRectangle(new XSolidBrush(Color(Part<RGBColor>(annotation, "BackgroundColor"))), box);
+      g.DrawRectangle(new XPen(XColors.Black, Math.Max(1, Part<int>(annotation, "BorderWidth"))), box);
       var name = Part<string>(annotation, "Name");
       if (name != null) g.DrawString(name, new XFont("DejaVu Sans", 10, XFontStyle.Regular, new XPdfFontOptions(PdfFontEncoding.Unicode)), XBrushes.Black, box, XStringFormats.Center);
     }
@@ -391,13 +393,13 @@ namespace HPS
         foreach (var row in Rows(kit, "Text"))
         {
           var text = Setting((Kit)row[0], TextKit);
-          DrawText(g, Part<string>(text, "Text") ?? "", Font(text, "Size", 12), Part(text, "Color", 0, new RGBColor(0, 0, 0)), Box(page, (IntRectangle)row[1]));
+          DrawText(g, Part<string>(text, "Text") ?? "", Font(text, "Size"), Part<RGBColor>(text, "Color"), Box(page, (IntRectangle)row[1]));
         }
         foreach (var row in Rows(kit, "Annotations")) DrawAnnotation(g, page, (Kit)row[0], (IntRectangle)row[1]);
         foreach (var list in FieldLists)
         {
           int i = 0;
-          foreach (var row in Rows(kit, list.List)) AddField(form, page, g, (Kit)row[0], FieldName((Kit)row[0], list.List, i++), (IntRectangle)row[1], list.Type);
+          foreach (var row in Rows(kit, list.List)) AddField(form, page, g, Setting((Kit)row[0], list.Kind), FieldName((Kit)row[0], list.List, i++), (IntRectangle)row[1], list.Type);
         }
         foreach (var row in Rows(kit, "Links")) AddLink(pdf, page, (Kit)row[0], (IntRectangle)row[1]);
         ApplyByField(form, page, g, kit);
@@ -416,13 +418,14 @@ namespace HPS
       return a;
     }
 
-    static void AddLink(PdfDocument pdf, PdfPage page, Kit link, IntRectangle location)
+    static void AddLink(PdfDocument pdf, PdfPage page, Kit kit, IntRectangle location)
     {
+      var link = Setting(kit, LinkKit);
       var a = Annotation(pdf, page, "/Link", location);
-      a.Elements["/Border"] = new PdfArray(pdf, new PdfInteger(0), new PdfInteger(0), new PdfInteger(Part(link, "BorderWidth", 0, 0)));
+      a.Elements["/Border"] = new PdfArray(pdf, new PdfInteger(0), new PdfInteger(0), new PdfInteger(Part<int>(link, "BorderWidth")));
       if (link["BorderColor"] != null) a.Elements["/C"] = ColorArray(pdf, Part<RGBColor>(link, "BorderColor"));
-      a.Elements["/H"] = new PdfName("/" + "NIOP"[(int)Part(link, "Highlighting", 0, Publish.Highlighting.Mode.Invert)]);
-      if (link["JavaScript"] != null) a.Elements["/A"] = JavaScriptAction(pdf, Part<string>(link, "JavaScript"), Part(link, "JavaScript", 1, Publish.Source.Type.Code));
+      a.Elements["/H"] = new PdfName("/" + "NIOP"[(int)Part<Publish.Highlighting.Mode>(link, "Highlighting")]);
+      if (link["JavaScript"] != null) a.Elements["/A"] = JavaScriptAction(pdf, Part<string>(link, "JavaScript"), Part<Publish.Source.Type>(link, "JavaScript", 1));
     }
 
     /// <summary>A real AcroForm field with its widget on the page, drawn plainly: border, fill and text.</summary>
@@ -434,15 +437,15 @@ namespace HPS
       w.Elements["/T"] = new PdfString(name);
       var tooltip = Part<string>(field, "Tooltip");
       if (tooltip != null) w.Elements["/TU"] = new PdfString(tooltip);
-      bool visible = Part(field, "Visibility", 0, true);
-      w.Elements["/F"] = new PdfInteger((visible ? 0 : 2) | (Part(field, "Printability", 0, true) ? 4 : 0));
-      int flags = Part(field, "Lock", 0, false) || Part(field, "ReadOnly", 0, false) ? 1 : 0;
+      bool visible = Part<bool>(field, "Visibility");
+      w.Elements["/F"] = new PdfInteger((visible ? 0 : 2) | (Part<bool>(field, "Printability") ? 4 : 0));
+      int flags = Part<bool>(field, "Lock") || Part<bool>(field, "ReadOnly") ? 1 : 0;
       var mk = new PdfDictionary(pdf);
       w.Elements["/MK"] = mk;
       if (field["FillColor"] != null) mk.Elements["/BG"] = ColorArray(pdf, Part<RGBColor>(field, "FillColor"));
-      if (Part(field, "Border", 0, true)) mk.Elements["/BC"] = ColorArray(pdf, Part(field, "BorderColor", 0, new RGBColor(0, 0, 0)));
-      var text = Part(field, "TextColor", 0, new RGBColor(0, 0, 0));
-      int size = Part(field, "FontSize", 0, 10);
+      if (Part<bool>(field, "Border")) mk.Elements["/BC"] = ColorArray(pdf, Part<RGBColor>(field, "BorderColor"));
+      var text = Part<RGBColor>(field, "TextColor");
+      int size = Part<int>(field, "FontSize");
       w.Elements["/DA"] = new PdfString(string.Format(System.Globalization.CultureInfo.InvariantCulture, "/Helv {0} Tf {1} {2} {3} rg", size, text.red, text.green, text.blue));
       string shown = null;
       switch (type)
@@ -451,8 +454,8 @@ namespace HPS
           w.Elements["/FT"] = new PdfName("/Tx");
           shown = Part<string>(field, "DefaultValue");
           if (shown != null) { w.Elements["/V"] = new PdfString(shown); w.Elements["/DV"] = new PdfString(shown); }
-          flags |= (Part(field, "Multiline", 0, false) ? 1 << 12 : 0) | (Part(field, "Scrolling", 0, true) ? 0 : 1 << 23);
-          w.Elements["/Q"] = new PdfInteger(new[] { 0, 2, 1 }[(int)Part(field, "TextJustification", 0, HPS.Text.Justification.Left)]);
+          flags |= (Part<bool>(field, "Multiline") ? 1 << 12 : 0) | (Part<bool>(field, "Scrolling") ? 0 : 1 << 23);
+          w.Elements["/Q"] = new PdfInteger(new[] { 0, 2, 1 }[(int)Part<HPS.Text.Justification>(field, "TextJustification")]);
           break;
         case Publish.Field.Type.Button:
           w.Elements["/FT"] = new PdfName("/Btn");
@@ -465,8 +468,8 @@ namespace HPS
         case Publish.Field.Type.CheckBox:
         case Publish.Field.Type.RadioButton:
           w.Elements["/FT"] = new PdfName("/Btn");
-          if (type == Publish.Field.Type.RadioButton) flags |= 1 << 15 | 1 << 14 | (Part(field, "Grouping", 0, false) ? 1 << 25 : 0);
-          bool on = Part(field, "DefaultState", 0, false);
+          if (type == Publish.Field.Type.RadioButton) flags |= 1 << 15 | 1 << 14 | (Part<bool>(field, "Grouping") ? 1 << 25 : 0);
+          bool on = Part<bool>(field, "DefaultState");
           var state = new PdfName(on ? "/" + (Part<string>(field, "ExportValue") ?? "Yes") : "/Off");
           w.Elements["/V"] = state;
           w.Elements["/AS"] = state;
@@ -476,10 +479,10 @@ namespace HPS
           w.Elements["/FT"] = new PdfName("/Ch");
           var items = Rows(field, "Contents").ToList();
           w.Elements["/Opt"] = Options(pdf, items);
-          if (type == Publish.Field.Type.ListBox) { flags |= Part(field, "MultipleSelection", 0, false) ? 1 << 21 : 0; shown = string.Join("\n", items.Select(i => i[0])); }
+          if (type == Publish.Field.Type.ListBox) { flags |= Part<bool>(field, "MultipleSelection") ? 1 << 21 : 0; shown = string.Join("\n", items.Select(i => i[0])); }
           else
           {
-            flags |= 1 << 17 | (Part(field, "CustomText", 0, false) ? 1 << 18 : 0) | (Part(field, "SpellChecking", 0, true) ? 0 : 1 << 22) | (Part(field, "ImmediateCommit", 0, false) ? 1 << 26 : 0);
+            flags |= 1 << 17 | (Part<bool>(field, "CustomText") ? 1 << 18 : 0) | (Part<bool>(field, "SpellChecking") ? 0 : 1 << 22) | (Part<bool>(field, "ImmediateCommit") ? 1 << 26 : 0);
             shown = items.Select(i => i[0] as string).FirstOrDefault();
           }
           break;
@@ -490,8 +493,8 @@ namespace HPS
       w.Elements["/Ff"] = new PdfInteger(flags);
       var look = new PdfDictionary(pdf);
       var fillColor = field["FillColor"] == null ? (RGBColor?)null : Part<RGBColor>(field, "FillColor");
-      var borderColor = Part(field, "Border", 0, true) ? Part(field, "BorderColor", 0, new RGBColor(0, 0, 0)) : (RGBColor?)null;
-      int thickness = 1 + (int)Part(field, "BorderThickness", 0, Publish.Border.Thickness.Thin);
+      var borderColor = Part<bool>(field, "Border") ? Part<RGBColor>(field, "BorderColor") : (RGBColor?)null;
+      int thickness = 1 + (int)Part<Publish.Border.Thickness>(field, "BorderThickness");
       Func<string, PdfReference> appearance = shownText => Appearance(form, location, fillColor, borderColor, thickness, shownText, size, text);
       if (type == Publish.Field.Type.CheckBox || type == Publish.Field.Type.RadioButton)
       {
@@ -648,7 +651,7 @@ namespace HPS
       foreach (var row in Rows(kit, "DataTables"))
       {
         var t = (Kit)row[0];
-        var data = JsonSerializer.Serialize(new { rows = Part(t, "Rows", 0, 0u), columns = Part(t, "Columns", 0, 0u), data = Part<string[][]>(t, "Data") ?? new string[0][] });
+        var data = JsonSerializer.Serialize(new { rows = Part<uint>(t, "Rows"), columns = Part<uint>(t, "Columns"), data = Part<string[][]>(t, "Data") ?? new string[0][] });
         var name = "DataTable" + ++table;
         scripts.Add(new KeyValuePair<string, PdfItem>(name, Indirect(pdf, JavaScriptAction(pdf, "var " + name + " = " + data + ";", Publish.Source.Type.Code))));
       }
