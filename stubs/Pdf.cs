@@ -11,7 +11,6 @@ using System.Runtime.InteropServices;
 using System.Text;
 using System.Text.Json;
 using PdfSharpCore.Drawing;
-using PdfSharpCore.Drawing.Layout;
 using PdfSharpCore.Pdf;
 using PdfSharpCore.Pdf.Advanced;
 using PdfSharpCore.Pdf.IO;
@@ -54,7 +53,6 @@ namespace HPS
       catch (Exception e) { Fail<object>(e); }
     }
 
-    static string Text(object value) { return value as string; }
     static IEnumerable<object[]> Rows(Kit kit, string name) { return ((kit == null ? null : kit[name]) as List<object> ?? new List<object>()).Select(r => Parts(r) ?? new[] { r }); }
     static T Part<T>(Kit kit, string name, int index = 0)
     {
@@ -132,11 +130,7 @@ namespace HPS
       var fields = new List<FieldInfo>();
       if (page.Source != null)
         using (var pdf = PdfReader.Open(new MemoryStream(page.Source), PdfDocumentOpenMode.Import))
-          foreach (var w in Widgets(pdf.Pages[page.Index]))
-          {
-            var r = w.Elements.GetRectangle("/Rect");
-            fields.Add(new FieldInfo { Name = NameOf(w), Location = new IntRectangle((int)r.X1, (int)r.X2, (int)r.Y1, (int)r.Y2), Type = TypeOf(w) });
-          }
+          foreach (var w in Widgets(pdf.Pages[page.Index])) fields.Add(new FieldInfo { Name = NameOf(w), Location = Location(w), Type = TypeOf(w) });
       foreach (var list in FieldLists)
       {
         int i = 0;
