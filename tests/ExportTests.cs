@@ -41,7 +41,8 @@ namespace PublishTests
     public void DocumentWithPagesFieldsInformationAndAttachment()
     {
       using var document = new Publish.DocumentKit().AddPage(FormPage()).AddPage(new Publish.PageKit(Publish.Page.Format.A4, Publish.Page.Orientation.Landscape))
-        .SetInformation("Title", "Author", "Subject", "Creator").AddAttachment(logo, "the logo").AddJavaScript("init", "var a = 1;");
+        .SetInformation("Title", "Author", "Subject", "Creator").AddAttachment(logo, "the logo").AddJavaScript("init", "var a = 1;")
+        .AddDataTable(new Publish.DataTableKit().SetRows(1).SetColumns(1).SetData(new[] { new[] { "cell" } })).AddIconImage("logo", new Publish.ImageKit().SetFile(logo));
       Publish.File.ExportPDF(document, Out("doc.pdf"), new Publish.ExportOptionsKit());
 
       using var pdf = Read(Out("doc.pdf"));
@@ -55,7 +56,47 @@ namespace PublishTests
       var files = names.Elements.GetDictionary("/EmbeddedFiles").Elements.GetArray("/Names");
       Assert.Equal("logo.png", files.Elements.GetString(0));
       Assert.Equal("the logo", ((PdfDictionary)((PdfSharpCore.Pdf.Advanced.PdfReference)files.Elements[1]).Value).Elements.GetString("/Desc"));
-      Assert.Equal("init", names.Elements.GetDictionary("/JavaScript").Elements.GetArray("/Names").Elements.GetString(0));
+      var scripts = names.Elements.GetDictionary("/JavaScript").Elements.GetArray("/Names");
+      Assert.Equal(("init", "DataTable1"), (scripts.Elements.GetString(0), scripts.Elements.GetString(2)));
+      Assert.Equal("logo", names.Elements.GetDictionary("/AP").Elements.GetArray("/Names").Elements.GetString(0));
+    }
+
+    [Fact]
+    public void EveryFieldKindIsARealField()
+    {
+      using var page = new Publish.PageKit()
+        .AddButton(new Publish.ButtonKit().SetName("button").SetLabel("Go"), Box(50, 700))
+        .AddCheckBox(new Publish.CheckBoxKit().SetName("check"), Box(50, 650))
+        .AddRadioButton(new Publish.RadioButtonKit().SetName("radio"), Box(50, 600))
+        .AddListBox(new Publish.ListBoxKit().SetName("list").SetContents(new[] { "A" }, new[] { "a" }), Box(50, 500))
+        .AddDropDownList(new Publish.DropDownListKit().SetName("drop"), Box(50, 450))
+        .AddSignatureField(new Publish.SignatureFieldKit().SetName("sign"), Box(50, 400))
+        .AddTextField(new Publish.TextFieldKit().SetName("text"), Box(50, 350));
+      Publish.File.ExportPDF(new Publish.DocumentKit().AddPage(page), Out("fields.pdf"), new Publish.ExportOptionsKit());
+
+      using var pdf = Read(Out("fields.pdf"));
+      var kinds = new[] { "button", "check", "radio", "list", "drop", "sign", "text" }.Select(n => pdf.AcroForm.Fields[n].GetType());
+      Assert.Equal(new[] { typeof(PdfPushButtonField), typeof(PdfCheckBoxField), typeof(PdfRadioButtonField), typeof(PdfListBoxField),
+        typeof(PdfComboBoxField), typeof(PdfSignatureField), typeof(PdfTextField) }, kinds);
+      using var document = Publish.File.CreateDocument(Out("fields.pdf"));
+      document.GetPageControl(0).ShowFields(out var names, out _, out var types);
+      Assert.Equal(new[] { Publish.Field.Type.Button, Publish.Field.Type.CheckBox, Publish.Field.Type.RadioButton, Publish.Field.Type.ListBox,
+        Publish.Field.Type.DropDown, Publish.Field.Type.DigitalSignature, Publish.Field.Type.Text }, types);
+    }
+
+    [Fact]
+    public void ByFieldSettingsActOnTheTemplateFields()
+    {
+      Publish.File.ExportPDF(new Publish.DocumentKit().AddPage(FormPage()), Out("earlier.pdf"), new Publish.ExportOptionsKit());
+      using var page = new Publish.PageKit(Out("earlier.pdf")).SetListItemsByField("city", new[] { "Paris" }, new[] { "par" })
+        .SetButtonLabelByField("agree", "Yes!").SetJavaScriptActionByField("name", "check();");
+      Publish.File.ExportPDF(new Publish.DocumentKit().AddPage(page), Out("changed.pdf"), new Publish.ExportOptionsKit());
+
+      using var pdf = Read(Out("changed.pdf"));
+      var options = pdf.AcroForm.Fields["city"].Elements.GetArray("/Opt");
+      Assert.Equal("Paris", ((PdfArray)options.Elements[0]).Elements.GetString(1));
+      Assert.Equal("Yes!", pdf.AcroForm.Fields["agree"].Elements.GetDictionary("/MK").Elements.GetString("/CA"));
+      Assert.Equal("check();", pdf.AcroForm.Fields["name"].Elements.GetDictionary("/A").Elements.GetString("/JS"));
     }
 
     [Fact]
