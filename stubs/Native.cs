@@ -319,11 +319,16 @@ namespace HPS
     {
       var k = K(h, kind);
       if (k == null || indices == null) return;
-      var l = k[name] as List<object> ?? new List<object>();
-      var bad = indices.Where(i => i >= (ulong)l.Count).ToList();
-      if (bad.Count > 0) { Fail<object>(new IndexOutOfRangeException("There is no item " + bad[0] + " among " + l.Count + ".")); return; }
-      foreach (var i in indices.Distinct().OrderByDescending(i => i)) l.RemoveAt((int)i);
-      Tidy(h, kind, name);
+      if (RemoveAt(k[name] as List<object> ?? new List<object>(), indices)) Tidy(h, kind, name);
+    }
+
+    /// <summary>Removes the items at these indices; one that is not there is an error, and nothing is removed.</summary>
+    internal static bool RemoveAt<T>(List<T> list, ulong[] indices)
+    {
+      var bad = indices.Where(i => i >= (ulong)list.Count).ToList();
+      if (bad.Count > 0) return Fail<bool>(new IndexOutOfRangeException("There is no item " + bad[0] + " among " + list.Count + "."));
+      foreach (var i in indices.Distinct().OrderByDescending(i => i)) list.RemoveAt((int)i);
+      return true;
     }
 
     static object KeyOf(object item) { return Parts(item) != null ? Parts(item)[0] : item; }

@@ -38,12 +38,14 @@ namespace HPS
       internal Doc Owner;
     }
 
-    /// <summary>A form field of a page: its name, place and kind.</summary>
+    /// <summary>A form field of a page: its name, place and kind, and for the page's own fields, the kit.</summary>
     internal struct FieldInfo
     {
       internal string Name;
       internal IntRectangle Location;
       internal Publish.Field.Type Type;
+      internal Kit Kit;
+      internal Type Kind;
     }
 
     /// <summary>Runs an export step, recording what it throws as the pending error.</summary>
@@ -102,9 +104,7 @@ namespace HPS
     internal static void RemovePages(HandleRef h, ulong[] indices)
     {
       var d = D(h);
-      if (d == null || indices == null) return;
-      if (indices.Any(i => i >= (ulong)d.Pages.Count)) { Fail<object>(new IndexOutOfRangeException("The document has " + d.Pages.Count + " pages.")); return; }
-      foreach (var i in indices.Distinct().OrderByDescending(i => i)) d.Pages.RemoveAt((int)i);
+      if (d != null && indices != null) RemoveAt(d.Pages, indices);
     }
 
     internal static IntPtr PageControl(HandleRef h, ulong index)
@@ -131,13 +131,19 @@ namespace HPS
       if (page.Source != null)
         using (var pdf = PdfReader.Open(new MemoryStream(page.Source), PdfDocumentOpenMode.Import))
           foreach (var w in Widgets(pdf.Pages[page.Index])) fields.Add(new FieldInfo { Name = NameOf(w), Location = Location(w), Type = TypeOf(w) });
+      fields.AddRange(OwnFields(page.Content));
+      return fields;
+    }
+
+    /// <summary>The form fields that a page's settings add, kind by kind.</summary>
+    static IEnumerable<FieldInfo> OwnFields(Kit content)
+    {
       foreach (var list in FieldLists)
       {
         int i = 0;
-        foreach (var row in Rows(page.Content, list.List))
-          fields.Add(new FieldInfo { Name = FieldName((Kit)row[0], list.List, i++), Location = (IntRectangle)row[1], Type = list.Type });
+        foreach (var row in Rows(content, list.List))
+          yield return new FieldInfo { Name = FieldName((Kit)row[0], list.List, i++), Location = (IntRectangle)row[1], Type = list.Type, Kit = (Kit)row[0], Kind = list.Kind };
       }
-      return fields;
     }
 
     internal static LivePage Page(HandleRef h)
@@ -186,9 +192,12 @@ namespace HPS
     internal static void ExportKit(HandleRef document, string file, HandleRef options)
     {
       var kit = K(document, DocumentKit);
-      var append = options.Handle == IntPtr.Zero ? null : K(options, ExportOptionsKit);
-      if (kit != null) Try(() => Write(FromKit(kit), file, Part<string>(append, "DocumentToAppendTo")));
+      var append = AppendTo(options);
+      if (kit != null) Try(() => Write(FromKit(kit), file, append));
     }
+
+    /// <summary>The document to append to that the export options name, if any.</summary>
+    static string AppendTo(HandleRef options) { return options.Handle == IntPtr.Zero ? null : Part<string>(K(options, ExportOptionsKit), "DocumentToAppendTo"); }
 
     internal static void ExportKey(HandleRef document, string file)
     {
@@ -207,14 +216,14 @@ namespace HPS
 
     internal static void ExportAnnotation(Kit annotation, string file, HandleRef options)
     {
-      var append = options.Handle == IntPtr.Zero ? null : K(options, ExportOptionsKit);
+      var append = AppendTo(options);
       if (annotation == null || Pending) return;
       var page = new Kit(PageKit);
       var size = PageSizes[(Publish.Page.Format)Defaults(PageKit)["Format"]];
       page.Settings["Annotations"] = new List<object> { new object[] { annotation, new IntRectangle(0, (int)size.Width, 0, (int)size.Height) } };
       var doc = new Doc();
       doc.Pages.Add(new LivePage { Content = page, Owner = doc });
-      Try(() => Write(doc, file, Part<string>(append, "DocumentToAppendTo")));
+      Try(() => Write(doc, file, append));
     }
 
     internal static void ExportHtml(HandleRef model, Array paths, string file, string template, bool measurement)
@@ -390,11 +399,7 @@ namespace HPS
           DrawText(g, Part<string>(text, "Text") ?? "", Font(text, "Size"), Part<RGBColor>(text, "Color"), Box(page, (IntRectangle)row[1]));
         }
         foreach (var row in Rows(kit, "Annotations")) DrawAnnotation(g, page, (Kit)row[0], (IntRectangle)row[1]);
-        foreach (var list in FieldLists)
-        {
-          int i = 0;
-          foreach (var row in Rows(kit, list.List)) AddField(form, page, g, Setting((Kit)row[0], list.Kind), FieldName((Kit)row[0], list.List, i++), (IntRectangle)row[1], list.Type);
-        }
+        foreach (var f in OwnFields(kit)) AddField(form, page, g, Setting(f.Kit, f.Kind), f.Name, f.Location, f.Type);
         foreach (var row in Rows(kit, "Links")) AddLink(pdf, page, (Kit)row[0], (IntRectangle)row[1]);
         ApplyByField(form, page, g, kit);
       }
