@@ -410,14 +410,13 @@ namespace HPS
 				return !(a == b);
 			}
 			/// <summary>
-			/// The hash comes from the instance ID, not from the settings that Equals compares. Two
-			/// kits that are Equal but distinct objects can therefore hash differently, so avoid
-			/// them as dictionary keys when value lookup matters.
+			/// The hash comes from the kit's object type, which every kit that Equals matches shares,
+			/// so Equal but distinct kits hash alike and can serve as dictionary keys.
 			/// </summary>
 			public override int GetHashCode()
 			{
-				int hash = this.GetInstanceID().GetHashCode();
-				// Integer bit mixing spreads the ID's low and high bits. Arithmetic is unchecked
+				int hash = this.ObjectType().GetHashCode();
+				// Integer bit mixing spreads the type's low and high bits. Arithmetic is unchecked
 				// by default, so the multiply wraps around instead of throwing.
 				hash = hash ^ 61 ^ (hash >> 16);
 				hash += (hash << 3);

@@ -135,15 +135,15 @@ namespace HPS {
 	    
 	    /*! \fn public override int GetHashCode()
 	     *
-	     * \brief Return a unique value identifying the contents of this HPS.Publish.TextFieldKit.
+	     * \brief Return a hash value that every HPS.Publish.TextFieldKit with the same contents shares.
 	     *
 	     * \return A hash value
 	     */
         public override int GetHashCode()
 	    {
-	      // The hash is taken from the instance ID rather than from the options, so two kits that
-	      // compare equal through Equals can still give different hash values.
-	      int hash = GetInstanceID().GetHashCode();
+	      // The hash is taken from the object type rather than from the instance ID, so two kits
+	      // that compare equal through Equals give the same hash value.
+	      int hash = ObjectType().GetHashCode();
 	      // Integer hash mixing to make a 32-bit integer from the
 	      // resulting hash value to represent this kit.
 	      hash = hash ^ 61 ^ (hash >> 16); 

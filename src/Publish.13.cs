@@ -1104,14 +1104,13 @@ namespace HPS
 
       public override int GetHashCode()
       {                           
-        // The hash comes from the native instance ID, not from the kit's settings, so mutating the
-        // kit through Set or the Unset calls does not change it.
-        int h = base.GetInstanceID().GetHashCode();
+        // The hash comes from the kit's object type, not from its settings, so mutating the kit
+        // through Set or the Unset calls does not change it.
+        int h = ObjectType().GetHashCode();
 
-        // Mixes the instance ID's hash so nearby IDs spread across hash buckets; all arithmetic is
-        // unchecked int and wraps on overflow by design. Equality is decided natively while the
-        // hash depends only on the instance ID, so a copy that compares equal need not share this
-        // hash.
+        // Mixes the type's hash across the int range; all arithmetic is unchecked int and wraps on
+        // overflow by design. Equality is decided natively while the hash depends only on the
+        // type, so a copy that compares equal shares this hash.
         h = ( h ^ 61 ) ^ ( h >> 16 );                
         h = h + ( h << 3 );                         
         h = h ^ ( h >> 4 );                         

@@ -197,9 +197,9 @@ public partial class Publish
 		}
 		public override int GetHashCode()
 		{
-			// As in ButtonKit, the hash comes from the instance id, so kits with equal settings
-			// can hash differently.
-			int x = this.GetInstanceID().GetHashCode();
+			// As in ButtonKit, the hash comes from the object type, so kits with equal settings
+			// hash alike.
+			int x = this.ObjectType().GetHashCode();
 			x = (x ^ 61) ^ (x >> 16);
 			x += x << 3;
 			x ^= x >> 4;

@@ -96,13 +96,13 @@ namespace HPS {
 				return !(a == b);
 			}
 			/// <summary>
-			/// The hash is built only from the instance ID, not from the contents, so kits that
-			/// Equals reports as equal can still hash differently. The shifts and the multiply
-			/// spread the ID bits over the whole int.
+			/// The hash is built only from the object type, not from the contents, so kits that
+			/// Equals reports as equal hash alike. The shifts and the multiply spread the type's
+			/// bits over the whole int.
 			/// </summary>
 			public override int GetHashCode()
 			{
-                int key = base.GetInstanceID().GetHashCode();
+                int key = ObjectType().GetHashCode();
 				key = key ^ 61 ^ (key >> 16);
 				key = key + (key << 3);
 				key = key ^ (key >> 4);

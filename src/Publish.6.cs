@@ -77,14 +77,14 @@ namespace HPS
             }
 
             /// <summary>
-            /// The hash is built from the instance ID, not from the kit's settings, so it stays
-            /// stable while the settings change.
+            /// The hash is built from the object type, not from the kit's settings, so it stays
+            /// stable while the settings change and equal kits share it.
             /// </summary>
             public override int GetHashCode()
             {
-                int temp = GetInstanceID().GetHashCode();
-                // The shifts, xors and the odd multiplier spread the ID's bits across the whole
-                // int. For an ID hash of 0, this step gives 61, and the next step gives 61 + 488 =
+                int temp = ObjectType().GetHashCode();
+                // The shifts, xors and the odd multiplier spread the type's bits across the whole
+                // int. For a type hash of 0, this step gives 61, and the next step gives 61 + 488 =
                 // 549.
                 temp = temp ^ 61 ^ (temp >> 16);
                 temp += (temp << 3);
@@ -553,12 +553,12 @@ namespace HPS
             }
 
             /// <summary>
-            /// The hash uses the same instance-ID mixing as ArtworkKit and does not depend on the
+            /// The hash uses the same object-type mixing as ArtworkKit and does not depend on the
             /// view's settings.
             /// </summary>
             public override int GetHashCode()
             {
-                int temp = GetInstanceID().GetHashCode();
+                int temp = ObjectType().GetHashCode();
                 temp = temp ^ 61 ^ (temp >> 16);
                 temp += (temp << 3);
                 temp ^= (temp >> 4);

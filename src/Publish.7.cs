@@ -77,13 +77,13 @@ public partial class Publish : IDisposable {
       return !(a == b);
     }
     /// <summary>
-    /// The hash is taken from the instance ID, not from the kit's settings. Two kits that compare
-    /// equal through the native Equals may still hash differently.
+    /// The hash is taken from the object type, not from the kit's settings. Two kits that compare
+    /// equal through the native Equals hash alike.
     /// </summary>
     public override int GetHashCode() {
-      int value = GetInstanceID().GetHashCode();
+      int value = ObjectType().GetHashCode();
       // This mixes the high half of the bits into the low half and folds in the constant 61. For
-      // an ID hash of 0 the result is 61.
+      // a type hash of 0 the result is 61.
       value = value ^ (61) ^ (value >> 16);
       // Adding value shifted left by 3 multiplies it by 9 and wraps on overflow. 61 becomes 549.
       value = (value + (value << 3));
@@ -290,11 +290,11 @@ public partial class Publish : IDisposable {
       return !(a == b);
     }
     /// <summary>
-    /// The same mixing as in TextKit, keyed on the instance ID. Changing any step changes every
+    /// The same mixing as in TextKit, keyed on the object type. Changing any step changes every
     /// ImageKit hash value.
     /// </summary>
     public override int GetHashCode() {
-      int value = GetInstanceID().GetHashCode();
+      int value = ObjectType().GetHashCode();
       value = value ^ (61) ^ (value >> 16);
       value = (value + (value << 3));
       value = value ^ (value >> 4);
@@ -447,7 +447,7 @@ public partial class Publish : IDisposable {
       return !(a == b);
     }
     public override int GetHashCode() {
-      int value = GetInstanceID().GetHashCode();
+      int value = ObjectType().GetHashCode();
       value = value ^ (61) ^ (value >> 16);
       value = (value + (value << 3));
       value = value ^ (value >> 4);

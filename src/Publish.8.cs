@@ -33,11 +33,10 @@ public partial class Publish
 		}
 		public override int GetHashCode()
 		{
-			// The hash is derived from the instance id, not from the settings. Two kits that
-			// compare equal by settings can therefore hash differently, so they should not be
-			// relied on as matching dictionary keys.
-			int x = this.GetInstanceID().GetHashCode();
-			// Mixing steps spread the id bits so nearby ids land in different buckets. The XOR
+			// The hash is derived from the object type, not from the settings. Two kits that
+			// compare equal by settings therefore hash alike and match as dictionary keys.
+			int x = this.ObjectType().GetHashCode();
+			// Mixing steps spread the type's bits over the int. The XOR
 			// with 61 and the shift fold the high half into the low half.
 			x = (x ^ 61) ^ (x >> 16);
 			x += x << 3;

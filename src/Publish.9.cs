@@ -904,16 +904,16 @@ public partial class Publish : IDisposable
 	}
 
 	/// <summary>
-	/// Returns a hash value for the value of kit; lhs.Equals(rhs) if and only if lhs.GetHashCode() == rhs.GetHashCode().
+	/// Returns a hash value for the value of kit; if lhs.Equals(rhs) then lhs.GetHashCode() == rhs.GetHashCode().
 	/// 
 	/// </summary>
 	/// <returns> hash value.
 	/// 
 	/// </returns>
 	public override int GetHashCode() {
-	  // The hash starts from the instance ID in the base class, not from the kit's settings.
-	  int GetInstanceID = base.GetInstanceID().GetHashCode();
-	  // The shifts and multiply spread the ID's bits over the whole int. Right shifts on int copy
+	  // The hash starts from the object type, not from the kit's settings, so equal kits share it.
+	  int GetInstanceID = ObjectType().GetHashCode();
+	  // The shifts and multiply spread the type's bits over the whole int. Right shifts on int copy
 	  // the sign bit.
 	  GetInstanceID = ((GetInstanceID ^ 0x3d) ^ (GetInstanceID >> 16));
 	  GetInstanceID = (GetInstanceID + (GetInstanceID << 3));

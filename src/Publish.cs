@@ -236,13 +236,13 @@ namespace HPS {
       }
 
       /// <summary>
-      /// The hash comes from the instance ID, while Equals compares native content, so two equal
-      /// kits with different IDs can hash differently.
+      /// The hash comes from the object type, while Equals compares native content, so two equal
+      /// kits with different IDs hash alike.
       /// </summary>
       public override int GetHashCode() {
-	      // Mixes the bits of the instance ID hash with shifts, xors and a multiply so close IDs
+	      // Mixes the bits of the object type hash with shifts, xors and a multiply so they
 	      // spread out; the arithmetic is unchecked and wraps on overflow.
-	      int hashed = (int)GetInstanceID().GetHashCode();
+	      int hashed = (int)ObjectType().GetHashCode();
 	      hashed = hashed ^ 61 ^ (hashed >> 16);
 	      hashed = hashed + (hashed << 3);
 	      hashed = hashed ^ (hashed >> 4);
@@ -858,10 +858,10 @@ namespace HPS {
       }
 
       /// <summary>
-      /// Uses the same bit mixing as DocumentKit.GetHashCode, over the instance ID hash.
+      /// Uses the same bit mixing as DocumentKit.GetHashCode, over the object type hash.
       /// </summary>
       public override int GetHashCode() {
-	      int hashed = (int)GetInstanceID().GetHashCode();
+	      int hashed = (int)ObjectType().GetHashCode();
 	      hashed = hashed ^ 61 ^ (hashed >> 16);
 	      hashed = hashed + (hashed << 3);
 	      hashed = hashed ^ (hashed >> 4);

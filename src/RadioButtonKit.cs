@@ -187,14 +187,14 @@ namespace HPS
       }
 
       /// <summary>
-      /// Mixes the instance ID's hash through shifts, XORs and a multiply so nearby IDs spread
+      /// Mixes the object type's hash through shifts, XORs and a multiply so its bits spread
       /// across the int range; the arithmetic wraps on overflow without throwing.
       /// </summary>
       public override int GetHashCode()
       {
-        // The hash comes from the instance ID, while Equals compares native settings, so two equal
-        // kits with different IDs can produce different hashes.
-        int hash = this.GetInstanceID().GetHashCode();
+        // The hash comes from the object type, while Equals compares native settings, so two equal
+        // kits with different IDs produce the same hash.
+        int hash = this.ObjectType().GetHashCode();
         hash = hash ^ 61 ^ (hash >> 16); 
         hash = hash + (hash << 3); 
         hash = hash ^ (hash >> 4); 

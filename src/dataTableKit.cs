@@ -17,13 +17,13 @@ public partial class Publish : System.IDisposable
         }
 
         /// <summary>
-        /// The native instance ID is scrambled by shifts, XORs and a multiply so that nearby IDs
-        /// land in different hash buckets. Int arithmetic wraps silently in the default unchecked
-        /// context, so the multiply never throws.
+        /// The object type is scrambled by shifts, XORs and a multiply, so equal kits with
+        /// different instance IDs share a hash. Int arithmetic wraps silently in the default
+        /// unchecked context, so the multiply never throws.
         /// </summary>
         public override int GetHashCode()
         {
-            int a = GetInstanceID().GetHashCode();
+            int a = ObjectType().GetHashCode();
             a = (a ^ 61) ^ (a >> 16);
             a = a + (a << 3);
             a = a ^ (a >> 4);

@@ -111,11 +111,11 @@ public partial class Publish : System.IDisposable
         }
 
         /// <summary>
-        /// Same mixing as in DataTableKit. Equal native instance IDs give equal hashes.
+        /// Same mixing as in DataTableKit, over the object type, so equal keys give equal hashes.
         /// </summary>
         public override int GetHashCode()
         {
-            int a = GetInstanceID().GetHashCode();
+            int a = ObjectType().GetHashCode();
             a = (a ^ 61) ^ (a >> 16);
             a = a + (a << 3);
             a = a ^ (a >> 4);

@@ -102,6 +102,7 @@ namespace PublishTests
       Assert.True(kit.ShowMultiline(out var multiline) && multiline);
       using var copy = new Publish.TextFieldKit(kit);
       Assert.True(copy.Equals(kit));
+      Assert.Single(new System.Collections.Generic.HashSet<Publish.TextFieldKit> { kit, copy });
       kit.UnsetName().UnsetDefaultValue().UnsetMultiline().UnsetTextJustification().UnsetFontSize();
       Assert.True(kit.Empty());
     }

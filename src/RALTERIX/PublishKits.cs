@@ -119,13 +119,12 @@ public partial class DropDownListKit : SprocketKit
   public static bool operator == (Publish.SignatureFieldKit a, Publish.SignatureFieldKit b) { if ((System.Object)a == (System.Object)b) return true; if ((System.Object)a == null || (System.Object)b == null) return false; return a.Equals(b); }
   public static bool operator != (Publish.SignatureFieldKit a, Publish.SignatureFieldKit b) { return !(a == b); }
   /// <summary>
-  /// The hash mixes only GetInstanceID(), while Equals asks the native side whether two kits hold
-  /// the same settings. Two kits that compare equal but have different instance IDs can therefore
-  /// hash differently, so keep that in mind before using these kits as dictionary keys or in hash
-  /// sets. The shifts, xor and multiply scatter the ID's bits so that nearby IDs do not land in
-  /// neighbouring buckets.
+  /// The hash mixes only ObjectType(), while Equals asks the native side whether two kits hold
+  /// the same settings. Two kits that compare equal but have different instance IDs therefore
+  /// hash alike, so they can serve as dictionary keys or in hash sets. The shifts, xor and
+  /// multiply scatter the type's bits over the int.
   /// </summary>
-  public override  int GetHashCode() { int code = GetInstanceID().GetHashCode(); code ^= 61; code ^= code >> 16; code += code << 3; code ^= code >> 4; code *= 0x27d4eb2d; code ^= code >> 15; return code; }
+  public override  int GetHashCode() { int code = ObjectType().GetHashCode(); code ^= 61; code ^= code >> 16; code += code << 3; code ^= code >> 4; code *= 0x27d4eb2d; code ^= code >> 15; return code; }
   /// <summary>
   /// This compares the two kits' settings on the native side. The handle of in_kit is passed
   /// without transfer of ownership.
