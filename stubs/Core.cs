@@ -1,4 +1,4 @@
-// Stand-in for the core library that the publishing wrappers build on (shared/STANDIN.md section 1):
+// Stand-in for the core library that the publishing wrappers build on:
 // the base object and sprocket classes, the colour and rectangle structs, the CAD model, key path and
 // camera (plain objects with a handle), the string and array readers, and HPS_pinvoke's string tables.
 // Their handles live in the same table as the publishing stand-in's (Native.cs).

@@ -1,4 +1,4 @@
-// Stand-in for the native publishing library (shared/STANDIN.md section 2): the entry points of the ViewKit.
+// Stand-in for the native publishing library: the entry points of the ViewKit.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,4 @@
-// Stand-in for the native publishing library (shared/STANDIN.md section 2), written as plain managed
+// Stand-in for the native publishing library, written as plain managed
 // code: the handle table, the pending errors, and the helpers that carry the settings, list, copy and
 // error behaviour of every kit. The entry points stand in the other Native.*.cs files, one a kit.
 using System;

@@ -1,5 +1,5 @@
-// Stand-in for the native publishing library's export and document editing (shared/STANDIN.md
-// section 3): the live documents behind DocumentKey and PageControl, and the PDF and HTML writers.
+// Stand-in for the native publishing library's export and document editing: the live documents
+// behind DocumentKey and PageControl, and the PDF and HTML writers.
 // The PDF writing is handed on to PdfSharpCore. A 3D annotation is drawn as a framed rectangle:
 // producing the 3D content itself (PRC, U3D) is the engine's work, which this stand-in does not attempt.
 using System;
