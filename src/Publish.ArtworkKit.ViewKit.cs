@@ -191,9 +191,9 @@ namespace HPS
             /// </summary>
             public HPS.Publish.ArtworkKit SetViews(HPS.Publish.ViewKit[] in_views)
             {
-                IntPtr[] tempS1;
-                HPS.ViewKitArray.ToCptrArray(in_views, out tempS1);
-                HPS_pinvoke_hps_sprk_publish.HPS_Publish_ArtworkKit_SetViews(cptr, tempS1, in_views.Length);
+                IntPtr[] in_views_cPtrs;
+                HPS.ViewKitArray.ToCptrArray(in_views, out in_views_cPtrs);
+                HPS_pinvoke_hps_sprk_publish.HPS_Publish_ArtworkKit_SetViews(cptr, in_views_cPtrs, in_views.Length);
                 if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending)
                     throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
                 return this;
@@ -204,9 +204,9 @@ namespace HPS
             /// </summary>
             public HPS.Publish.ArtworkKit AddViews(HPS.Publish.ViewKit[] in_views)
             {
-                IntPtr[] tempS1;
-                HPS.ViewKitArray.ToCptrArray(in_views, out tempS1);
-                HPS_pinvoke_hps_sprk_publish.HPS_Publish_ArtworkKit_AddViews(cptr, tempS1, in_views.Length);
+                IntPtr[] in_views_cPtrs;
+                HPS.ViewKitArray.ToCptrArray(in_views, out in_views_cPtrs);
+                HPS_pinvoke_hps_sprk_publish.HPS_Publish_ArtworkKit_AddViews(cptr, in_views_cPtrs, in_views.Length);
                 if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending)
                     throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
                 return this;
@@ -342,18 +342,18 @@ namespace HPS
             public bool ShowJavaScript(out System.String out_source, out HPS.Publish.Source.Type out_type)
             {
                 bool temp;
-                IntPtr tempOut0;
+                IntPtr out_source_unmarshaled;
                 // The source text comes back as a raw native string handle that still has to be
                 // converted.
-                temp = HPS_pinvoke_hps_sprk_publish.HPS_Publish_ArtworkKit_ShowJavaScript(cptr,out tempOut0, out out_type);
+                temp = HPS_pinvoke_hps_sprk_publish.HPS_Publish_ArtworkKit_ShowJavaScript(cptr,out out_source_unmarshaled, out out_type);
                 if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending)
                     throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
                 // The wrapper takes ownership of the native string; ToString copies it into a
                 // managed string before Dispose frees the native memory. If a pending error is
                 // thrown first, this wrapper is never created.
-                HPS.InternalString tempS0 = new HPS.InternalString(tempOut0, true);
-                out_source = tempS0.ToString();
-                tempS0.Dispose();
+                HPS.InternalString out_source_tmp = new HPS.InternalString(out_source_unmarshaled, true);
+                out_source = out_source_tmp.ToString();
+                out_source_tmp.Dispose();
                 return temp;
             }
 
@@ -395,15 +395,15 @@ namespace HPS
                 // assigned; ShowArray then replaces it with the returned views.
                 out_views = new HPS.Publish.ViewKit[0];
                 bool temp;
-                IntPtr tempOut0;
-                temp = HPS_pinvoke_hps_sprk_publish.HPS_Publish_ArtworkKit_ShowViews(cptr,out tempOut0);
+                IntPtr out_views_unmarshaled;
+                temp = HPS_pinvoke_hps_sprk_publish.HPS_Publish_ArtworkKit_ShowViews(cptr,out out_views_unmarshaled);
                 if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending)
                     throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
                 // The returned native array is owned by this temporary and freed by Dispose once
                 // it has been copied out.
-                HPS.ViewKitArray tempS0 = new HPS.ViewKitArray(tempOut0, true);
-                tempS0.ShowArray(out out_views);
-                tempS0.Dispose();
+                HPS.ViewKitArray out_views_tmp = new HPS.ViewKitArray(out_views_unmarshaled, true);
+                out_views_tmp.ShowArray(out out_views);
+                out_views_tmp.Dispose();
                 return temp;
             }
 
@@ -705,26 +705,26 @@ namespace HPS
             public bool ShowInternalName(out System.String out_name)
             {
                 bool temp;
-                IntPtr tempOut0;
-                temp = HPS_pinvoke_hps_sprk_publish.HPS_Publish_ViewKit_ShowInternalName(cptr,out tempOut0);
+                IntPtr out_name_unmarshaled;
+                temp = HPS_pinvoke_hps_sprk_publish.HPS_Publish_ViewKit_ShowInternalName(cptr,out out_name_unmarshaled);
                 if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending)
                     throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
-                HPS.InternalString tempS0 = new HPS.InternalString(tempOut0, true);
-                out_name = tempS0.ToString();
-                tempS0.Dispose();
+                HPS.InternalString out_name_tmp = new HPS.InternalString(out_name_unmarshaled, true);
+                out_name = out_name_tmp.ToString();
+                out_name_tmp.Dispose();
                 return temp;
             }
 
             public bool ShowExternalName(out System.String out_name)
             {
                 bool temp;
-                IntPtr tempOut0;
-                temp = HPS_pinvoke_hps_sprk_publish.HPS_Publish_ViewKit_ShowExternalName(cptr,out tempOut0);
+                IntPtr out_name_unmarshaled;
+                temp = HPS_pinvoke_hps_sprk_publish.HPS_Publish_ViewKit_ShowExternalName(cptr,out out_name_unmarshaled);
                 if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending)
                     throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
-                HPS.InternalString tempS0 = new HPS.InternalString(tempOut0, true);
-                out_name = tempS0.ToString();
-                tempS0.Dispose();
+                HPS.InternalString out_name_tmp = new HPS.InternalString(out_name_unmarshaled, true);
+                out_name = out_name_tmp.ToString();
+                out_name_tmp.Dispose();
                 return temp;
             }
 

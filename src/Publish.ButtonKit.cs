@@ -58,12 +58,12 @@ public partial class Publish
 		{
 			// A null in_kit is passed on as a null handle, so how a null argument is treated is
 			// decided by the native side.
-			var __ret_value = HPS_pinvoke_hps_sprk_publish.HPS_Publish_ButtonKit_Equals(cptr, getCPtr(in_kit, false));
+			var ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_ButtonKit_Equals(cptr, getCPtr(in_kit, false));
 				// Native errors are not thrown across the boundary. They are parked as a pending
 				// exception and rethrown here, right after the call and before any result is used.
 				// The same check follows every native call in this class.
 				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
-			return __ret_value;
+			return ret;
 		}
 
 		/*!
@@ -606,11 +606,11 @@ public partial class Publish
 			// The native side hands back a string handle rather than a managed string. It is only
 			// read after the pending-exception check, so a failed call leaves out_name unassigned
 			// and throws instead.
-			var __ret_value = HPS_pinvoke_hps_sprk_publish.HPS_Publish_ButtonKit_ShowName(cptr, out out_namehelper);
+			var ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_ButtonKit_ShowName(cptr, out out_namehelper);
 				// InternalString is created as owner of the handle, copied into a managed string,
 				// then disposed so the native buffer is freed straight away rather than on
 				// finalisation.
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }InternalString out_namestring = new InternalString(out_namehelper, true); out_name = out_namestring.ToString(); out_namestring.Dispose();return __ret_value;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }InternalString out_namestring = new InternalString(out_namehelper, true); out_name = out_namestring.ToString(); out_namestring.Dispose();return ret;
 		}
 
 		/*!
@@ -624,12 +624,12 @@ public partial class Publish
 			out string out_label)
 		{
 			global::System.IntPtr out_labelhelper;
-			var __ret_value =
+			var ret =
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_ButtonKit_ShowLabel(cptr,
 					out out_labelhelper);
 				// The string is copied and its native buffer released in the same order as in
 				// ShowName.
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }InternalString out_labelstring = new InternalString(out_labelhelper, true); out_label = out_labelstring.ToString(); out_labelstring.Dispose();return __ret_value;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }InternalString out_labelstring = new InternalString(out_labelhelper, true); out_label = out_labelstring.ToString(); out_labelstring.Dispose();return ret;
 		}
 
 		/*!
@@ -651,11 +651,11 @@ public partial class Publish
 			global::System.IntPtr out_font_namehelper;
 			// Only the font name travels as a native string handle. The type, standard name and
 			// style come back directly as enum values.
-			var __ret_value = HPS_pinvoke_hps_sprk_publish.HPS_Publish_ButtonKit_ShowFont(cptr,
+			var ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_ButtonKit_ShowFont(cptr,
 				out out_type, out out_font, out out_font_namehelper, out out_style);
 				// The font name buffer is copied and then freed, as in the other string getters.
 				// The boolean result is returned only after that copy.
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }InternalString out_font_namestring = new InternalString(out_font_namehelper, true); out_font_name = out_font_namestring.ToString(); out_font_namestring.Dispose();return __ret_value;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }InternalString out_font_namestring = new InternalString(out_font_namehelper, true); out_font_name = out_font_namestring.ToString(); out_font_namestring.Dispose();return ret;
 		}
 
 		/*!
@@ -668,12 +668,12 @@ public partial class Publish
 		public bool ShowFontSize(
 			out int out_size)
 		{
-			var __ret_value =
+			var ret =
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_ButtonKit_ShowFontSize(cptr,
 				out out_size);
 				// For value outputs, the out argument is filled by the native call whatever the
 				// result. Callers should trust out_size only when the return value is true.
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }return __ret_value;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }return ret;
 		}
 
 		/*!
@@ -686,11 +686,11 @@ public partial class Publish
 		public bool ShowTextColor(
 			out RGBColor out_color)
 		{
-			var __ret_value =
+			var ret =
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_ButtonKit_ShowTextColor(cptr,
 				out out_color);
 				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
-			return __ret_value;
+			return ret;
 		}
 
 		/*!
@@ -705,10 +705,10 @@ public partial class Publish
 			out string out_tooltip)
 		{
 			global::System.IntPtr out_tooltiphelper;
-			var __ret_value =
+			var ret =
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_ButtonKit_ShowTooltip(cptr,
 					out out_tooltiphelper);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }InternalString out_tooltipstring = new InternalString(out_tooltiphelper, true); out_tooltip = out_tooltipstring.ToString(); out_tooltipstring.Dispose();return __ret_value;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }InternalString out_tooltipstring = new InternalString(out_tooltiphelper, true); out_tooltip = out_tooltipstring.ToString(); out_tooltipstring.Dispose();return ret;
 		}
 
 		/*!
@@ -721,10 +721,10 @@ public partial class Publish
 		public bool ShowVisibility(
 			out bool out_state)
 		{
-			var __ret_value =
+			var ret =
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_ButtonKit_ShowVisibility(cptr, out out_state);
 				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
-			return __ret_value;
+			return ret;
 		}
 
 		/*!
@@ -737,11 +737,11 @@ public partial class Publish
 		public bool ShowPrintability(
 			out bool out_state)
 		{
-			var __ret_value =
+			var ret =
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_ButtonKit_ShowPrintability(cptr,
 				out out_state);
 				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
-			return __ret_value;
+			return ret;
 		}
 
 		/*!
@@ -754,11 +754,11 @@ public partial class Publish
 		public bool ShowTextRotation(
 			out Text.Rotation out_rotation)
 		{
-			var __ret_value =
+			var ret =
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_ButtonKit_ShowTextRotation(cptr,
 					out out_rotation);
 				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
-			return __ret_value;
+			return ret;
 		}
 
 		/*!
@@ -771,10 +771,10 @@ public partial class Publish
 		public bool ShowLock(
 			out bool out_state)
 		{
-			var __ret_value =
+			var ret =
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_ButtonKit_ShowLock(cptr, out out_state);
 				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
-			return __ret_value;
+			return ret;
 		}
 
 		/*!
@@ -787,11 +787,11 @@ public partial class Publish
 		public bool ShowBorder(
 			out bool out_state)
 		{
-			var __ret_value =
+			var ret =
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_ButtonKit_ShowBorder(cptr,
 				out out_state);
 				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
-			return __ret_value;
+			return ret;
 		}
 
 		/*!
@@ -804,11 +804,11 @@ public partial class Publish
 		public bool ShowBorderColor(
 			out RGBColor out_color)
 		{
-			var __ret_value =
+			var ret =
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_ButtonKit_ShowBorderColor(cptr,
 				out out_color);
 				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
-			return __ret_value;
+			return ret;
 		}
 
 		/*!
@@ -821,11 +821,11 @@ public partial class Publish
 		public bool ShowBorderThickness(
 			out Border.Thickness out_thickness)
 		{
-			var __ret_value =
+			var ret =
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_ButtonKit_ShowBorderThickness(cptr,
 					out out_thickness);
 				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
-			return __ret_value;
+			return ret;
 		}
 
 		/*!
@@ -838,11 +838,11 @@ public partial class Publish
 		public bool ShowBorderStyle(
 			out Border.Style out_style)
 		{
-			var __ret_value =
+			var ret =
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_ButtonKit_ShowBorderStyle(cptr,
 				out out_style);
 				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
-			return __ret_value;
+			return ret;
 		}
 
 		/*!
@@ -855,11 +855,11 @@ public partial class Publish
 		public bool ShowFillColor(
 			out RGBColor out_color)
 		{
-			var __ret_value =
+			var ret =
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_ButtonKit_ShowFillColor(cptr,
 				out out_color);
 				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
-			return __ret_value;
+			return ret;
 		}
 
 		/*!
@@ -872,11 +872,11 @@ public partial class Publish
 		public bool ShowLabelPosition(
 			out Label.Position out_position)
 		{
-			var __ret_value =
+			var ret =
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_ButtonKit_ShowLabelPosition(cptr,
 					out out_position);
 				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
-			return __ret_value;
+			return ret;
 		}
 
 		/*!
@@ -889,11 +889,11 @@ public partial class Publish
 		public bool ShowHighlighting(
 			out Highlighting.Mode out_mode)
 		{
-			var __ret_value =
+			var ret =
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_ButtonKit_ShowHighlighting(cptr,
 					out out_mode);
 				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
-			return __ret_value;
+			return ret;
 		}
 
 		/*!
@@ -909,11 +909,11 @@ public partial class Publish
 			// A fresh kit is created first so the native side has a target to copy the icon into.
 			// out_image is therefore never null, even when the return value is false.
 			out_image = new ImageKit();
-			var __ret_value =
+			var ret =
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_ButtonKit_ShowIconImage(cptr,
 					getCPtr(out_image, false));
 				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
-			return __ret_value;
+			return ret;
 		}
 	}
 }

@@ -75,8 +75,8 @@ public partial class Publish
 		{
 			// The object starts with a zero, non-owned handle from the chained constructor and is
 			// then rebound to a new native kit that it owns.
-			global::System.IntPtr vr2 = HPS_pinvoke_hps_sprk_publish.HPS_Publish_CheckBoxKit_CheckBoxKit_0();
-			rebind(vr2, true);
+			global::System.IntPtr ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_CheckBoxKit_CheckBoxKit_0();
+			rebind(ret, true);
 				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 		}
 		/*!
@@ -89,8 +89,8 @@ public partial class Publish
 			// Copying from null leaves this kit on a zero handle rather than throwing, so later
 			// native calls receive a null pointer.
 			if (object.ReferenceEquals(in_kit, null))return;
-			global::System.IntPtr vr2 = HPS_pinvoke_hps_sprk_publish.HPS_Publish_CheckBoxKit_CheckBoxKit_1(getCPtr(in_kit, false));
-			rebind(vr2, true);
+			global::System.IntPtr ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_CheckBoxKit_CheckBoxKit_1(getCPtr(in_kit, false));
+			rebind(ret, true);
 				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 		}
 		/*!
@@ -99,9 +99,9 @@ public partial class Publish
 
 		public override Type ObjectType()
 		{
-			var __ret_value = HPS_pinvoke_hps_sprk_publish.HPS_Publish_CheckBoxKit_ObjectType(cptr);
+			var ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_CheckBoxKit_ObjectType(cptr);
 				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
-			return __ret_value;
+			return ret;
 		}
 
 		/*!
@@ -113,10 +113,10 @@ public partial class Publish
 		{
 			// The wrapper is created as owner of the returned pointer, so disposing it deletes
 			// that native object.
-			var __ret_value = new CheckBoxKit(HPS_pinvoke_hps_sprk_publish.HPS_Publish_CheckBoxKit_GetDefault(),
+			var ret = new CheckBoxKit(HPS_pinvoke_hps_sprk_publish.HPS_Publish_CheckBoxKit_GetDefault(),
 				true);
 				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
-			return __ret_value;
+			return ret;
 		}
 
 		/*!
@@ -159,9 +159,9 @@ public partial class Publish
 
 		public override bool Empty()
 		{
-			var __ret_value = HPS_pinvoke_hps_sprk_publish.HPS_Publish_CheckBoxKit_Empty(cptr);
+			var ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_CheckBoxKit_Empty(cptr);
 				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
-			return __ret_value;
+			return ret;
 		}
 
 		/*!
@@ -217,9 +217,9 @@ public partial class Publish
 			CheckBoxKit in_kit)
 		{
 			// Equality of settings is decided natively; a null in_kit is passed as a null handle.
-			var __ret_value = HPS_pinvoke_hps_sprk_publish.HPS_Publish_CheckBoxKit_Equals(cptr, getCPtr(in_kit, false));
+			var ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_CheckBoxKit_Equals(cptr, getCPtr(in_kit, false));
 				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
-			return __ret_value;
+			return ret;
 		}
 
 		/*!

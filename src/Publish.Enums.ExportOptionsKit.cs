@@ -1158,15 +1158,15 @@ namespace HPS
        out string out_filename)
       {
         bool retval;
-        IntPtr ptr0;
-        retval = HPS_pinvoke_hps_sprk_publish.HPS_Publish_ExportOptionsKit_ShowDocumentToAppendTo(cptr, out ptr0);
+        IntPtr out_filename_ptr;
+        retval = HPS_pinvoke_hps_sprk_publish.HPS_Publish_ExportOptionsKit_ShowDocumentToAppendTo(cptr, out out_filename_ptr);
         if( HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending ) throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 
         // The native string for the filename is owned here (true), so it must be disposed after
         // copying into a managed string. The output is read even when retval is false.
-        InternalString tmp0 = new InternalString(ptr0, true);
-        out_filename = tmp0.ToString();
-        tmp0.Dispose();
+        InternalString out_filename_string = new InternalString(out_filename_ptr, true);
+        out_filename = out_filename_string.ToString();
+        out_filename_string.Dispose();
         return retval;
       }
     } // ExportOptionsKit

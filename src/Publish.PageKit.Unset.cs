@@ -569,23 +569,23 @@ public bool ShowOrientation(out Publish.Page.Orientation out_orientation) {
 public bool ShowAnnotations(out Publish.AnnotationKit[] out_annotations,out IntRectangle[] out_locations) {
 	out_annotations = new Publish.AnnotationKit[0];
 	bool retval;
-	IntPtr _out_annotations_;
-	IntPtr _out_locations_;
-	retval = HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_ShowAnnotations(cptr,out _out_annotations_,out _out_locations_);
+	IntPtr cPtr_out_annotations;
+	IntPtr cPtr_out_locations;
+	retval = HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_ShowAnnotations(cptr,out cPtr_out_annotations,out cPtr_out_locations);
 	if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) {
 		throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 	}
 	// The second constructor argument is true, so the wrapper takes the native array handle
 	// returned above; it is disposed right after ShowArray has copied its elements into the
 	// managed out array, and the managed array is what the caller keeps.
-	var out_annotations_ = new AnnotationKitArray(_out_annotations_, true);
-	out_annotations_.ShowArray(out out_annotations);
-	out_annotations_.Dispose();
+	var array_out_annotations = new AnnotationKitArray(cPtr_out_annotations, true);
+	array_out_annotations.ShowArray(out out_annotations);
+	array_out_annotations.Dispose();
 	// Locations come back as a separate native array, unwrapped the same way; each rectangle is
 	// expected to pair with the annotation at the same position in out_annotations.
-	var out_locations_ = new IntRectangleArray(_out_locations_, true);
-	out_locations_.ShowArray(out out_locations);
-	out_locations_.Dispose();
+	var array_out_locations = new IntRectangleArray(cPtr_out_locations, true);
+	array_out_locations.ShowArray(out out_locations);
+	array_out_locations.Dispose();
 	// The returned flag comes from the native call; the out arrays are still filled from whatever
 	// the native side produced, so callers should check the flag before reading them.
 	return retval;
@@ -597,18 +597,18 @@ public bool ShowAnnotations(out Publish.AnnotationKit[] out_annotations,out IntR
 public bool ShowText(out Publish.TextKit[] out_text,out IntRectangle[] out_locations) {
 	out_text = new Publish.TextKit[0];
 	bool retval;
-	IntPtr _out_text_;
-	IntPtr _out_locations_;
-	retval = HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_ShowText(cptr,out _out_text_,out _out_locations_);
+	IntPtr cPtr_out_text;
+	IntPtr cPtr_out_locations;
+	retval = HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_ShowText(cptr,out cPtr_out_text,out cPtr_out_locations);
 	if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) {
 		throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 	}
-	var out_text_ = new TextKitArray(_out_text_, true);
-	out_text_.ShowArray(out out_text);
-	out_text_.Dispose();
-	var out_locations_ = new IntRectangleArray(_out_locations_, true);
-	out_locations_.ShowArray(out out_locations);
-	out_locations_.Dispose();
+	var array_out_text = new TextKitArray(cPtr_out_text, true);
+	array_out_text.ShowArray(out out_text);
+	array_out_text.Dispose();
+	var array_out_locations = new IntRectangleArray(cPtr_out_locations, true);
+	array_out_locations.ShowArray(out out_locations);
+	array_out_locations.Dispose();
 	return retval;
 }
 /// <summary>
@@ -617,18 +617,18 @@ public bool ShowText(out Publish.TextKit[] out_text,out IntRectangle[] out_locat
 public bool ShowImages(out Publish.ImageKit[] out_images,out IntRectangle[] out_locations) {
 	out_images = new Publish.ImageKit[0];
 	bool retval;
-	IntPtr _out_images_;
-	IntPtr _out_locations_;
-	retval = HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_ShowImages(cptr,out _out_images_,out _out_locations_);
+	IntPtr cPtr_out_images;
+	IntPtr cPtr_out_locations;
+	retval = HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_ShowImages(cptr,out cPtr_out_images,out cPtr_out_locations);
 	if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) {
 		throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 	}
-	var out_images_ = new ImageKitArray(_out_images_, true);
-	out_images_.ShowArray(out out_images);
-	out_images_.Dispose();
-	var out_locations_ = new IntRectangleArray(_out_locations_, true);
-	out_locations_.ShowArray(out out_locations);
-	out_locations_.Dispose();
+	var array_out_images = new ImageKitArray(cPtr_out_images, true);
+	array_out_images.ShowArray(out out_images);
+	array_out_images.Dispose();
+	var array_out_locations = new IntRectangleArray(cPtr_out_locations, true);
+	array_out_locations.ShowArray(out out_locations);
+	array_out_locations.Dispose();
 	return retval;
 }
 }

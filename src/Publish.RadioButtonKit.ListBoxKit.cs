@@ -321,19 +321,19 @@ public partial class Publish : IDisposable
 	public bool ShowName(out string out_name)
 	{
 	  bool rc;
-	  IntPtr Sz_out_name;
+	  IntPtr out_name_ptr;
 	  // The native call returns whether the name is set and hands back a native string pointer
-	  // through Sz_out_name.
-	  rc = HPS_pinvoke_hps_sprk_publish.HPS_Publish_RadioButtonKit_ShowName(cptr, out Sz_out_name);
+	  // through out_name_ptr.
+	  rc = HPS_pinvoke_hps_sprk_publish.HPS_Publish_RadioButtonKit_ShowName(cptr, out out_name_ptr);
 	  // The pending-exception check comes before the pointer is wrapped, so a failed call never
 	  // turns a pointer into a string.
 	  if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending)
 		throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 	  // The wrapper's text is copied into a managed string and the wrapper is disposed at once.
 	  // out_name does not depend on native memory afterward.
-	  InternalString Swig_out_name = new InternalString(Sz_out_name, true);
-	  out_name = Swig_out_name.ToString();
-	  Swig_out_name.Dispose();
+	  InternalString out_name_string = new InternalString(out_name_ptr, true);
+	  out_name = out_name_string.ToString();
+	  out_name_string.Dispose();
 	  
 	  // rc reports only whether the name was set. out_name is still assigned from whatever the
 	  // native side returned.
@@ -364,17 +364,17 @@ public partial class Publish : IDisposable
 	public bool ShowFont(out Text.Font.Type out_type, out Text.Font.Name out_font, out string out_font_name, out Text.Font.Style out_style)
 	{
 	  bool rc;
-	  IntPtr Sz_out_font_name;
+	  IntPtr out_font_name_ptr;
 	  // Only the font name needs marshaling. The type, name enum and style are written straight
 	  // into the caller's out parameters.
-	  rc = HPS_pinvoke_hps_sprk_publish.HPS_Publish_RadioButtonKit_ShowFont(cptr, out out_type, out out_font, out Sz_out_font_name, out out_style);
+	  rc = HPS_pinvoke_hps_sprk_publish.HPS_Publish_RadioButtonKit_ShowFont(cptr, out out_type, out out_font, out out_font_name_ptr, out out_style);
 	  if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending)
 		throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 	  // As in ShowName, the native string is copied into a managed string before its wrapper is
 	  // disposed.
-	  InternalString Swig_out_font_name = new InternalString(Sz_out_font_name, true);
-	  out_font_name = Swig_out_font_name.ToString();
-	  Swig_out_font_name.Dispose();
+	  InternalString out_font_name_string = new InternalString(out_font_name_ptr, true);
+	  out_font_name = out_font_name_string.ToString();
+	  out_font_name_string.Dispose();
 	  
 	  return rc;
 	}
@@ -430,15 +430,15 @@ public partial class Publish : IDisposable
 	public bool ShowTooltip(out string out_tooltip)
 	{
 	  bool rc;
-	  IntPtr Sz_out_tooltip;
+	  IntPtr out_tooltip_ptr;
 	  // This follows the same pattern as ShowName, and the string is read only after the error
 	  // check passes.
-	  rc = HPS_pinvoke_hps_sprk_publish.HPS_Publish_RadioButtonKit_ShowTooltip(cptr, out Sz_out_tooltip);
+	  rc = HPS_pinvoke_hps_sprk_publish.HPS_Publish_RadioButtonKit_ShowTooltip(cptr, out out_tooltip_ptr);
 	  if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending)
 		throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
-	  InternalString Swig_out_tooltip = new InternalString(Sz_out_tooltip, true);
-	  out_tooltip = Swig_out_tooltip.ToString();
-	  Swig_out_tooltip.Dispose();
+	  InternalString out_tooltip_string = new InternalString(out_tooltip_ptr, true);
+	  out_tooltip = out_tooltip_string.ToString();
+	  out_tooltip_string.Dispose();
 	  
 	  return rc;
 	}
@@ -628,15 +628,15 @@ public partial class Publish : IDisposable
 	public bool ShowExportValue(out string out_export_value)
 	{
 	  bool rc;
-	  IntPtr Sz_out_export_value;
+	  IntPtr out_export_value_ptr;
 	  // This follows the same pattern as ShowName, and the string is read only after the error
 	  // check passes.
-	  rc = HPS_pinvoke_hps_sprk_publish.HPS_Publish_RadioButtonKit_ShowExportValue(cptr, out Sz_out_export_value);
+	  rc = HPS_pinvoke_hps_sprk_publish.HPS_Publish_RadioButtonKit_ShowExportValue(cptr, out out_export_value_ptr);
 	  if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending)
 		throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
-	  InternalString Swig_out_export_value = new InternalString(Sz_out_export_value, true);
-	  out_export_value = Swig_out_export_value.ToString();
-	  Swig_out_export_value.Dispose();
+	  InternalString out_export_value_string = new InternalString(out_export_value_ptr, true);
+	  out_export_value = out_export_value_string.ToString();
+	  out_export_value_string.Dispose();
 	  
 	  return rc;
 	}
@@ -912,17 +912,17 @@ public partial class Publish : IDisposable
 	/// </returns>
 	public override int GetHashCode() {
 	  // The hash starts from the object type, not from the kit's settings, so equal kits share it.
-	  int GetInstanceID = ObjectType().GetHashCode();
+	  int hash = ObjectType().GetHashCode();
 	  // The shifts and multiply spread the type's bits over the whole int. Right shifts on int copy
 	  // the sign bit.
-	  GetInstanceID = ((GetInstanceID ^ 0x3d) ^ (GetInstanceID >> 16));
-	  GetInstanceID = (GetInstanceID + (GetInstanceID << 3));
-	  GetInstanceID = (GetInstanceID ^ (GetInstanceID >> 4));
+	  hash = ((hash ^ 0x3d) ^ (hash >> 16));
+	  hash = (hash + (hash << 3));
+	  hash = (hash ^ (hash >> 4));
 	  // The multiply is unchecked so overflow wraps modulo 2^32 instead of throwing in a checked
 	  // build.
-	  GetInstanceID = unchecked (GetInstanceID * 0x27d4eb2d);
-	  GetInstanceID = (GetInstanceID ^ (GetInstanceID >> 15));
-	  return GetInstanceID;
+	  hash = unchecked (hash * 0x27d4eb2d);
+	  hash = (hash ^ (hash >> 15));
+	  return hash;
 	}
 
 	/// <summary>

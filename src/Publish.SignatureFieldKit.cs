@@ -11,30 +11,30 @@ public partial class DropDownListKit : SprocketKit
   /// The native tooltip string is copied into a managed string, and the owning wrapper then
   /// releases the native buffer. The bool result tells whether a tooltip is set on the kit.
   /// </summary>
-  public bool ShowTooltip(out string out_tooltip) { var __ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_ShowTooltip( cptr, out var out_tooltip_cretval); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } using ( InternalString out_tooltip_ret = new InternalString( out_tooltip_cretval, true )) {out_tooltip = out_tooltip_ret.ToString();} return __ret; }
-  public bool ShowVisibility(out bool out_state) { var __ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_ShowVisibility( cptr, out out_state); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return __ret; }
-  public bool ShowPrintability(out bool out_state) { var __ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_ShowPrintability( cptr, out out_state); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return __ret; }
+  public bool ShowTooltip(out string out_tooltip) { var ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_ShowTooltip( cptr, out var out_tooltip_cretval); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } using ( InternalString out_tooltip_ret = new InternalString( out_tooltip_cretval, true )) {out_tooltip = out_tooltip_ret.ToString();} return ret; }
+  public bool ShowVisibility(out bool out_state) { var ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_ShowVisibility( cptr, out out_state); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return ret; }
+  public bool ShowPrintability(out bool out_state) { var ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_ShowPrintability( cptr, out out_state); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return ret; }
   /// <summary>
   /// Every Show method returns whether the setting is present. Check that result before using the
   /// out value, because when the setting is absent the out value carries no meaning.
   /// </summary>
-  public bool ShowTextRotation(out HPS.Publish.Text.Rotation out_rotation) { var __ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_ShowTextRotation( cptr, out out_rotation); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return __ret; }
-  public bool ShowLock(out bool out_state) { var __ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_ShowLock( cptr, out out_state); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return __ret; }
-  public bool ShowBorder(out bool out_state) { var __ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_ShowBorder( cptr, out out_state); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return __ret; }
-  public bool ShowBorderColor(out RGBColor out_color) { var __ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_ShowBorderColor( cptr, out out_color); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return __ret; }
-  public bool ShowBorderThickness(out HPS.Publish.Border.Thickness out_thickness) { var __ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_ShowBorderThickness( cptr, out out_thickness); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return __ret; }
-  public bool ShowBorderStyle(out HPS.Publish.Border.Style out_style) { var __ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_ShowBorderStyle( cptr, out out_style); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return __ret; }
-  public bool ShowFillColor(out RGBColor out_color) { var __ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_ShowFillColor( cptr, out out_color); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return __ret; }
-  public bool ShowCustomText(out bool out_state) { var __ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_ShowCustomText( cptr, out out_state); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return __ret; }
-  public bool ShowSpellChecking(out bool out_state) { var __ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_ShowSpellChecking( cptr, out out_state); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return __ret; }
-  public bool ShowImmediateCommit(out bool out_state) { var __ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_ShowImmediateCommit( cptr, out out_state); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return __ret; }
+  public bool ShowTextRotation(out HPS.Publish.Text.Rotation out_rotation) { var ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_ShowTextRotation( cptr, out out_rotation); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return ret; }
+  public bool ShowLock(out bool out_state) { var ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_ShowLock( cptr, out out_state); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return ret; }
+  public bool ShowBorder(out bool out_state) { var ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_ShowBorder( cptr, out out_state); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return ret; }
+  public bool ShowBorderColor(out RGBColor out_color) { var ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_ShowBorderColor( cptr, out out_color); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return ret; }
+  public bool ShowBorderThickness(out HPS.Publish.Border.Thickness out_thickness) { var ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_ShowBorderThickness( cptr, out out_thickness); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return ret; }
+  public bool ShowBorderStyle(out HPS.Publish.Border.Style out_style) { var ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_ShowBorderStyle( cptr, out out_style); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return ret; }
+  public bool ShowFillColor(out RGBColor out_color) { var ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_ShowFillColor( cptr, out out_color); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return ret; }
+  public bool ShowCustomText(out bool out_state) { var ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_ShowCustomText( cptr, out out_state); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return ret; }
+  public bool ShowSpellChecking(out bool out_state) { var ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_ShowSpellChecking( cptr, out out_state); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return ret; }
+  public bool ShowImmediateCommit(out bool out_state) { var ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_ShowImmediateCommit( cptr, out out_state); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return ret; }
   /// <summary>
   /// The two arrays come from separate native buffers, and each is copied to managed strings and
   /// then freed. The method does not check that the displayed and export arrays have the same
   /// length. Index i of one array matches index i of the other only if the native library keeps
   /// them in step.
   /// </summary>
-  public bool ShowContents(out string[] out_displayed_values, out string[] out_export_values) { var __ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_ShowContents( cptr, out var out_displayed_values_cretval, out var out_export_values_cretval); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } using ( UTF8Array out_displayed_values_ret = new UTF8Array(out_displayed_values_cretval, true)) {out_displayed_values_ret.ShowArray(out out_displayed_values);} using ( UTF8Array out_export_values_ret = new UTF8Array(out_export_values_cretval, true)) {out_export_values_ret.ShowArray(out out_export_values);} return __ret; }
+  public bool ShowContents(out string[] out_displayed_values, out string[] out_export_values) { var ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_ShowContents( cptr, out var out_displayed_values_cretval, out var out_export_values_cretval); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } using ( UTF8Array out_displayed_values_ret = new UTF8Array(out_displayed_values_cretval, true)) {out_displayed_values_ret.ShowArray(out out_displayed_values);} using ( UTF8Array out_export_values_ret = new UTF8Array(out_export_values_cretval, true)) {out_export_values_ret.ShowArray(out out_export_values);} return ret; }
 }
   public class SignatureFieldKit : SprocketKit
   {
@@ -74,21 +74,21 @@ public partial class DropDownListKit : SprocketKit
     /// object it returned is already owned by this wrapper.
     /// </summary>
     public SignatureFieldKit() : this(System.IntPtr.Zero, false)
-   { var __ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_SignatureFieldKit_SignatureFieldKit_0(); rebind(__ret, true); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } }
+   { var ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_SignatureFieldKit_SignatureFieldKit_0(); rebind(ret, true); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } }
     /// <summary>
     /// A null in_kit returns early and leaves this wrapper bound to no native object, with a zero
     /// handle, instead of throwing. Otherwise the native side makes a copy, and this wrapper owns
     /// the copy while in_kit keeps its own object.
     /// </summary>
     public SignatureFieldKit(HPS.Publish.SignatureFieldKit in_kit) : this(System.IntPtr.Zero, false)
-   { if (in_kit == null) return; var __ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_SignatureFieldKit_SignatureFieldKit_1( Object.getCPtr(in_kit, false)); rebind(__ret, true); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } }
+   { if (in_kit == null) return; var ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_SignatureFieldKit_SignatureFieldKit_1( Object.getCPtr(in_kit, false)); rebind(ret, true); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } }
 
-  public  override HPS.Type ObjectType () { var __ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_SignatureFieldKit_ObjectType( cptr); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return __ret; }
+  public  override HPS.Type ObjectType () { var ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_SignatureFieldKit_ObjectType( cptr); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return ret; }
   /// <summary>
   /// The handle returned by the library is wrapped with ownership set to true, so the caller's
   /// wrapper frees that native object when it is disposed.
   /// </summary>
-  public static HPS.Publish.SignatureFieldKit GetDefault() { Publish.SignatureFieldKit __ret = new Publish.SignatureFieldKit(HPS_pinvoke_hps_sprk_publish.HPS_Publish_SignatureFieldKit_GetDefault(), true); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return __ret; }
+  public static HPS.Publish.SignatureFieldKit GetDefault() { Publish.SignatureFieldKit ret = new Publish.SignatureFieldKit(HPS_pinvoke_hps_sprk_publish.HPS_Publish_SignatureFieldKit_GetDefault(), true); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return ret; }
   /// <summary>
   /// in_kit is passed by handle without any transfer of ownership, so the caller still owns it and
   /// must keep it alive for the duration of the call.
@@ -104,7 +104,7 @@ public partial class DropDownListKit : SprocketKit
   /// This returns true when no setting is present on the kit. It is answered natively and does not
   /// depend on whether the handle is owned.
   /// </summary>
-  public  override bool Empty () { var __ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_SignatureFieldKit_Empty( cptr); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return __ret; }
+  public  override bool Empty () { var ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_SignatureFieldKit_Empty( cptr); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return ret; }
   /// <summary>
   /// Anything that is not a SignatureFieldKit, including null, compares unequal before any native
   /// call is made. Only a real kit is passed on to the typed Equals overload, which asks the native
@@ -129,7 +129,7 @@ public partial class DropDownListKit : SprocketKit
   /// This compares the two kits' settings on the native side. The handle of in_kit is passed
   /// without transfer of ownership.
   /// </summary>
-  public bool Equals(HPS.Publish.SignatureFieldKit in_kit) { var __ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_SignatureFieldKit_Equals( cptr, Object.getCPtr(in_kit, false)); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return __ret; }
+  public bool Equals(HPS.Publish.SignatureFieldKit in_kit) { var ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_SignatureFieldKit_Equals( cptr, Object.getCPtr(in_kit, false)); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return ret; }
   /// <summary>
   /// Setters return this so that calls can be chained. Each one throws if the native library
   /// reports a pending error, and in that case no partial chain continues.
@@ -185,25 +185,25 @@ public partial class DropDownListKit : SprocketKit
   /// string is owned by the wrapper and freed once it has been copied into a managed string, so the
   /// returned text does not depend on native memory.
   /// </summary>
-  public  bool ShowName(out string out_name) { var __ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_SignatureFieldKit_ShowName( cptr, out var out_name_cretval); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } using ( InternalString out_name_ret = new InternalString( out_name_cretval, true )) {out_name = out_name_ret.ToString();} return __ret; }
+  public  bool ShowName(out string out_name) { var ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_SignatureFieldKit_ShowName( cptr, out var out_name_cretval); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } using ( InternalString out_name_ret = new InternalString( out_name_cretval, true )) {out_name = out_name_ret.ToString();} return ret; }
   /// <summary>
   /// A single call reports the font in every form it may take. out_type tells which of out_font and
   /// out_font_name is meaningful. The name string is copied into managed memory, and then its
   /// native buffer is freed.
   /// </summary>
-  public  bool ShowFont(out HPS.Publish.Text.Font.Type out_type, out HPS.Publish.Text.Font.Name out_font, out string out_font_name, out Publish.Text.Font.Style out_style) { var __ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_SignatureFieldKit_ShowFont( cptr, out out_type, out out_font, out var out_font_name_cretval, out out_style); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } using ( InternalString out_font_name_ret = new InternalString( out_font_name_cretval, true )) {out_font_name = out_font_name_ret.ToString();} return __ret; }
-  public  bool ShowFontSize(out int out_size) { var __ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_SignatureFieldKit_ShowFontSize( cptr, out out_size); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return __ret; }
-  public  bool ShowTextColor(out RGBColor out_color) { var __ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_SignatureFieldKit_ShowTextColor( cptr, out out_color); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return __ret; }
-  public  bool ShowTooltip(out string out_tooltip) { var __ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_SignatureFieldKit_ShowTooltip( cptr, out var out_tooltip_cretval); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } using ( InternalString out_tooltip_ret = new InternalString( out_tooltip_cretval, true )) {out_tooltip = out_tooltip_ret.ToString();} return __ret; }
-  public  bool ShowVisibility(out bool out_state) { var __ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_SignatureFieldKit_ShowVisibility( cptr, out out_state); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return __ret; }
-  public  bool ShowPrintability(out bool out_state) { var __ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_SignatureFieldKit_ShowPrintability( cptr, out out_state); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return __ret; }
-  public  bool ShowTextRotation(out HPS.Publish.Text.Rotation out_rotation) { var __ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_SignatureFieldKit_ShowTextRotation( cptr, out out_rotation); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return __ret; }
-  public  bool ShowLock(out bool out_state) { var __ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_SignatureFieldKit_ShowLock( cptr, out out_state); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return __ret; }
-  public  bool ShowBorder(out bool out_state) { var __ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_SignatureFieldKit_ShowBorder( cptr, out out_state); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return __ret; }
-  public  bool ShowBorderColor(out RGBColor out_color) { var __ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_SignatureFieldKit_ShowBorderColor( cptr, out out_color); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return __ret; }
-  public  bool ShowBorderThickness(out HPS.Publish.Border.Thickness out_thickness) { var __ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_SignatureFieldKit_ShowBorderThickness( cptr, out out_thickness); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return __ret; }
-  public  bool ShowBorderStyle(out HPS.Publish.Border.Style out_style) { var __ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_SignatureFieldKit_ShowBorderStyle( cptr, out out_style); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return __ret; }
-  public  bool ShowFillColor(out RGBColor out_color) { var __ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_SignatureFieldKit_ShowFillColor( cptr, out out_color); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return __ret; }
+  public  bool ShowFont(out HPS.Publish.Text.Font.Type out_type, out HPS.Publish.Text.Font.Name out_font, out string out_font_name, out Publish.Text.Font.Style out_style) { var ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_SignatureFieldKit_ShowFont( cptr, out out_type, out out_font, out var out_font_name_cretval, out out_style); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } using ( InternalString out_font_name_ret = new InternalString( out_font_name_cretval, true )) {out_font_name = out_font_name_ret.ToString();} return ret; }
+  public  bool ShowFontSize(out int out_size) { var ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_SignatureFieldKit_ShowFontSize( cptr, out out_size); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return ret; }
+  public  bool ShowTextColor(out RGBColor out_color) { var ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_SignatureFieldKit_ShowTextColor( cptr, out out_color); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return ret; }
+  public  bool ShowTooltip(out string out_tooltip) { var ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_SignatureFieldKit_ShowTooltip( cptr, out var out_tooltip_cretval); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } using ( InternalString out_tooltip_ret = new InternalString( out_tooltip_cretval, true )) {out_tooltip = out_tooltip_ret.ToString();} return ret; }
+  public  bool ShowVisibility(out bool out_state) { var ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_SignatureFieldKit_ShowVisibility( cptr, out out_state); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return ret; }
+  public  bool ShowPrintability(out bool out_state) { var ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_SignatureFieldKit_ShowPrintability( cptr, out out_state); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return ret; }
+  public  bool ShowTextRotation(out HPS.Publish.Text.Rotation out_rotation) { var ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_SignatureFieldKit_ShowTextRotation( cptr, out out_rotation); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return ret; }
+  public  bool ShowLock(out bool out_state) { var ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_SignatureFieldKit_ShowLock( cptr, out out_state); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return ret; }
+  public  bool ShowBorder(out bool out_state) { var ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_SignatureFieldKit_ShowBorder( cptr, out out_state); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return ret; }
+  public  bool ShowBorderColor(out RGBColor out_color) { var ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_SignatureFieldKit_ShowBorderColor( cptr, out out_color); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return ret; }
+  public  bool ShowBorderThickness(out HPS.Publish.Border.Thickness out_thickness) { var ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_SignatureFieldKit_ShowBorderThickness( cptr, out out_thickness); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return ret; }
+  public  bool ShowBorderStyle(out HPS.Publish.Border.Style out_style) { var ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_SignatureFieldKit_ShowBorderStyle( cptr, out out_style); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return ret; }
+  public  bool ShowFillColor(out RGBColor out_color) { var ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_SignatureFieldKit_ShowFillColor( cptr, out out_color); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } return ret; }
 }
   public partial class TextFieldKit : SprocketKit
   {
@@ -236,13 +236,13 @@ public partial class DropDownListKit : SprocketKit
     /// finalization.
     /// </summary>
     public TextFieldKit() : this(System.IntPtr.Zero, false)
-   { var __ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_TextFieldKit_TextFieldKit_0(); rebind(__ret, true); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } }
+   { var ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_TextFieldKit_TextFieldKit_0(); rebind(ret, true); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } }
     /// <summary>
     /// A null in_kit yields an unbound wrapper with a zero handle, and no exception is thrown. A
     /// non-null kit is copied natively, and the copy is owned by the new wrapper.
     /// </summary>
     public TextFieldKit(HPS.Publish.TextFieldKit in_kit) : this(System.IntPtr.Zero, false)
-   { if (in_kit == null) return; var __ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_TextFieldKit_TextFieldKit_1( Object.getCPtr(in_kit, false)); rebind(__ret, true); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } }
+   { if (in_kit == null) return; var ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_TextFieldKit_TextFieldKit_1( Object.getCPtr(in_kit, false)); rebind(ret, true); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } }
   }
 
 }
