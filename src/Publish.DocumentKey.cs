@@ -157,10 +157,9 @@ public partial class Publish : System.IDisposable
         /// </summary>
         public DocumentKey AddPages(PageKit[] in_pages)
         {
-            IntPtr [] tempArray0;
-            PageKitArray.ToCptrArray(in_pages, out tempArray0);
-            int tempCount0 = in_pages.Length;
-            HPS_pinvoke_hps_sprk_publish.HPS_Publish_DocumentKey_AddPages(cptr, tempArray0, tempCount0);
+            IntPtr [] in_pages_cPtrs;
+            PageKitArray.ToCptrArray(in_pages, out in_pages_cPtrs);
+            HPS_pinvoke_hps_sprk_publish.HPS_Publish_DocumentKey_AddPages(cptr, in_pages_cPtrs, in_pages.Length);
             if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 
             return this;
@@ -201,9 +200,9 @@ public partial class Publish : System.IDisposable
 
         unsafe
         {
-            fixed (Source.Type * tempArray2 = in_types)
+            fixed (Source.Type * in_types_pinned = in_types)
             {
-                HPS_pinvoke_hps_sprk_publish.HPS_Publish_DocumentKey_AddJavaScript_1(cptr, in_script_names, in_script_names.Length, in_sources, in_sources.Length, (IntPtr) tempArray2);
+                HPS_pinvoke_hps_sprk_publish.HPS_Publish_DocumentKey_AddJavaScript_1(cptr, in_script_names, in_script_names.Length, in_sources, in_sources.Length, (IntPtr) in_types_pinned);
             }
             if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 
@@ -245,10 +244,9 @@ public partial class Publish : System.IDisposable
         /// </summary>
         public DocumentKey AddIconImages(string[] in_names, ImageKit[] in_images)
         {
-            IntPtr [] tempArray1;
-            ImageKitArray.ToCptrArray(in_images, out tempArray1);
-            int tempCount1 = in_images.Length;
-            HPS_pinvoke_hps_sprk_publish.HPS_Publish_DocumentKey_AddIconImages(cptr, in_names, in_names.Length, tempArray1, tempCount1);
+            IntPtr [] in_images_cPtrs;
+            ImageKitArray.ToCptrArray(in_images, out in_images_cPtrs);
+            HPS_pinvoke_hps_sprk_publish.HPS_Publish_DocumentKey_AddIconImages(cptr, in_names, in_names.Length, in_images_cPtrs, in_images.Length);
             if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 
             return this;
@@ -264,10 +262,9 @@ public partial class Publish : System.IDisposable
 
         unsafe
         {
-            fixed (Permission.Type * tempArray3 = in_permissions)
+            fixed (Permission.Type * in_permissions_pinned = in_permissions)
             {
-                ulong tempCount3 = (ulong)in_permissions.Length;
-                HPS_pinvoke_hps_sprk_publish.HPS_Publish_DocumentKey_SetPasswordSecurity(cptr, in_user_password, in_owner_password, tempCount3, (IntPtr) tempArray3);
+                HPS_pinvoke_hps_sprk_publish.HPS_Publish_DocumentKey_SetPasswordSecurity(cptr, in_user_password, in_owner_password, (ulong)in_permissions.Length, (IntPtr) in_permissions_pinned);
             }
             if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 
@@ -313,10 +310,9 @@ public partial class Publish : System.IDisposable
 
         unsafe
         {
-            fixed (ulong * tempArray4 = in_indices)
+            fixed (ulong * in_indices_pinned = in_indices)
             {
-                ulong tempCount4 = (ulong)in_indices.Length;
-                HPS_pinvoke_hps_sprk_publish.HPS_Publish_DocumentKey_RemovePages_1(cptr, tempCount4, (IntPtr) tempArray4);
+                HPS_pinvoke_hps_sprk_publish.HPS_Publish_DocumentKey_RemovePages_1(cptr, (ulong)in_indices.Length, (IntPtr) in_indices_pinned);
             }
             if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 

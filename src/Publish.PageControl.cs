@@ -93,14 +93,13 @@ public partial class Publish : System.IDisposable
         /// </summary>
         public PageControl AddAnnotations(AnnotationKit[] in_annotations, IntRectangle[] in_locations)
         {
-            IntPtr [] tempArray2;
-            AnnotationKitArray.ToCptrArray(in_annotations, out tempArray2);
-            int tempCount2 = in_annotations.Length;
+            IntPtr [] in_annotations_cPtrs;
+            AnnotationKitArray.ToCptrArray(in_annotations, out in_annotations_cPtrs);
         unsafe
         {
-            fixed (IntRectangle * tempArray3 = in_locations)
+            fixed (IntRectangle * in_locations_pinned = in_locations)
             {
-                HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageControl_AddAnnotations(cptr, tempArray2, tempCount2, (IntPtr) tempArray3);
+                HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageControl_AddAnnotations(cptr, in_annotations_cPtrs, in_annotations.Length, (IntPtr) in_locations_pinned);
             }
             if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 
@@ -122,14 +121,13 @@ public partial class Publish : System.IDisposable
         /// </summary>
         public PageControl AddText(TextKit[] in_text, IntRectangle[] in_locations)
         {
-            IntPtr [] tempArray3;
-            TextKitArray.ToCptrArray(in_text, out tempArray3);
-            int tempCount3 = in_text.Length;
+            IntPtr [] in_text_cPtrs;
+            TextKitArray.ToCptrArray(in_text, out in_text_cPtrs);
         unsafe
         {
-            fixed (IntRectangle * tempArray4 = in_locations)
+            fixed (IntRectangle * in_locations_pinned = in_locations)
             {
-                HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageControl_AddText_1(cptr, tempArray3, tempCount3, (IntPtr) tempArray4);
+                HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageControl_AddText_1(cptr, in_text_cPtrs, in_text.Length, (IntPtr) in_locations_pinned);
             }
             if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 
@@ -151,14 +149,13 @@ public partial class Publish : System.IDisposable
         /// </summary>
         public PageControl AddImages(ImageKit[] in_images, IntRectangle[] in_locations)
         {
-            IntPtr [] tempArray1;
-            ImageKitArray.ToCptrArray(in_images, out tempArray1);
-            int tempCount1 = in_images.Length;
+            IntPtr [] in_images_cPtrs;
+            ImageKitArray.ToCptrArray(in_images, out in_images_cPtrs);
         unsafe
         {
-            fixed (IntRectangle * tempArray2 = in_locations)
+            fixed (IntRectangle * in_locations_pinned = in_locations)
             {
-                HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageControl_AddImages(cptr, tempArray1, tempCount1, (IntPtr) tempArray2);
+                HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageControl_AddImages(cptr, in_images_cPtrs, in_images.Length, (IntPtr) in_locations_pinned);
             }
             if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 
@@ -180,14 +177,13 @@ public partial class Publish : System.IDisposable
         /// </summary>
         public PageControl AddLinks(LinkKit[] in_links, IntRectangle[] in_locations)
         {
-            IntPtr [] tempArray1;
-            LinkKitArray.ToCptrArray(in_links, out tempArray1);
-            int tempCount1 = in_links.Length;
+            IntPtr [] in_links_cPtrs;
+            LinkKitArray.ToCptrArray(in_links, out in_links_cPtrs);
         unsafe
         {
-            fixed (IntRectangle * tempArray2 = in_locations)
+            fixed (IntRectangle * in_locations_pinned = in_locations)
             {
-                HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageControl_AddLinks(cptr, tempArray1, tempCount1, (IntPtr) tempArray2);
+                HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageControl_AddLinks(cptr, in_links_cPtrs, in_links.Length, (IntPtr) in_locations_pinned);
             }
             if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 
@@ -209,14 +205,13 @@ public partial class Publish : System.IDisposable
         /// </summary>
         public PageControl AddButtons(ButtonKit[] in_buttons, IntRectangle[] in_locations)
         {
-            IntPtr [] tempArray2;
-            ButtonKitArray.ToCptrArray(in_buttons, out tempArray2);
-            int tempCount2 = in_buttons.Length;
+            IntPtr [] in_buttons_cPtrs;
+            ButtonKitArray.ToCptrArray(in_buttons, out in_buttons_cPtrs);
         unsafe
         {
-            fixed (IntRectangle * tempArray3 = in_locations)
+            fixed (IntRectangle * in_locations_pinned = in_locations)
             {
-                HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageControl_AddButtons(cptr, tempArray2, tempCount2, (IntPtr) tempArray3);
+                HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageControl_AddButtons(cptr, in_buttons_cPtrs, in_buttons.Length, (IntPtr) in_locations_pinned);
             }
             if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 
@@ -238,14 +233,13 @@ public partial class Publish : System.IDisposable
         /// </summary>
         public PageControl AddTextFields(TextFieldKit[] in_text_fields, IntRectangle[] in_locations)
         {
-            IntPtr [] tempArray4;
-            TextFieldKitArray.ToCptrArray(in_text_fields, out tempArray4);
-            int tempCount4 = in_text_fields.Length;
+            IntPtr [] in_text_fields_cPtrs;
+            TextFieldKitArray.ToCptrArray(in_text_fields, out in_text_fields_cPtrs);
         unsafe
         {
-            fixed (IntRectangle * tempArray5 = in_locations)
+            fixed (IntRectangle * in_locations_pinned = in_locations)
             {
-                HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageControl_AddTextFields(cptr, tempArray4, tempCount4, (IntPtr) tempArray5);
+                HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageControl_AddTextFields(cptr, in_text_fields_cPtrs, in_text_fields.Length, (IntPtr) in_locations_pinned);
             }
             if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 
@@ -267,14 +261,13 @@ public partial class Publish : System.IDisposable
         /// </summary>
         public PageControl AddCheckBoxes(CheckBoxKit[] in_check_boxes, IntRectangle[] in_locations)
         {
-            IntPtr [] tempArray4;
-            CheckBoxKitArray.ToCptrArray(in_check_boxes, out tempArray4);
-            int tempCount4 = in_check_boxes.Length;
+            IntPtr [] in_check_boxes_cPtrs;
+            CheckBoxKitArray.ToCptrArray(in_check_boxes, out in_check_boxes_cPtrs);
         unsafe
         {
-            fixed (IntRectangle * tempArray5 = in_locations)
+            fixed (IntRectangle * in_locations_pinned = in_locations)
             {
-                HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageControl_AddCheckBoxes(cptr, tempArray4, tempCount4, (IntPtr) tempArray5);
+                HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageControl_AddCheckBoxes(cptr, in_check_boxes_cPtrs, in_check_boxes.Length, (IntPtr) in_locations_pinned);
             }
             if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 
@@ -296,14 +289,13 @@ public partial class Publish : System.IDisposable
         /// </summary>
         public PageControl AddRadioButtons(RadioButtonKit[] in_radio_buttons, IntRectangle[] in_locations)
         {
-            IntPtr [] tempArray4;
-            RadioButtonKitArray.ToCptrArray(in_radio_buttons, out tempArray4);
-            int tempCount4 = in_radio_buttons.Length;
+            IntPtr [] in_radio_buttons_cPtrs;
+            RadioButtonKitArray.ToCptrArray(in_radio_buttons, out in_radio_buttons_cPtrs);
         unsafe
         {
-            fixed (IntRectangle * tempArray5 = in_locations)
+            fixed (IntRectangle * in_locations_pinned = in_locations)
             {
-                HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageControl_AddRadioButtons(cptr, tempArray4, tempCount4, (IntPtr) tempArray5);
+                HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageControl_AddRadioButtons(cptr, in_radio_buttons_cPtrs, in_radio_buttons.Length, (IntPtr) in_locations_pinned);
             }
             if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 
@@ -325,14 +317,13 @@ public partial class Publish : System.IDisposable
         /// </summary>
         public PageControl AddListBoxes(ListBoxKit[] in_list_boxes, IntRectangle[] in_locations)
         {
-            IntPtr [] tempArray5;
-            ListBoxKitArray.ToCptrArray(in_list_boxes, out tempArray5);
-            int tempCount5 = in_list_boxes.Length;
+            IntPtr [] in_list_boxes_cPtrs;
+            ListBoxKitArray.ToCptrArray(in_list_boxes, out in_list_boxes_cPtrs);
         unsafe
         {
-            fixed (IntRectangle * tempArray6 = in_locations)
+            fixed (IntRectangle * in_locations_pinned = in_locations)
             {
-                HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageControl_AddListBoxes(cptr, tempArray5, tempCount5, (IntPtr) tempArray6);
+                HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageControl_AddListBoxes(cptr, in_list_boxes_cPtrs, in_list_boxes.Length, (IntPtr) in_locations_pinned);
             }
             if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 
@@ -354,14 +345,13 @@ public partial class Publish : System.IDisposable
         /// </summary>
         public PageControl AddDropDownLists(DropDownListKit[] in_drop_down_lists, IntRectangle[] in_locations)
         {
-            IntPtr [] tempArray7;
-            DropDownListKitArray.ToCptrArray(in_drop_down_lists, out tempArray7);
-            int tempCount7 = in_drop_down_lists.Length;
+            IntPtr [] in_drop_down_lists_cPtrs;
+            DropDownListKitArray.ToCptrArray(in_drop_down_lists, out in_drop_down_lists_cPtrs);
         unsafe
         {
-            fixed (IntRectangle * tempArray8 = in_locations)
+            fixed (IntRectangle * in_locations_pinned = in_locations)
             {
-                HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageControl_AddDropDownLists(cptr, tempArray7, tempCount7, (IntPtr) tempArray8);
+                HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageControl_AddDropDownLists(cptr, in_drop_down_lists_cPtrs, in_drop_down_lists.Length, (IntPtr) in_locations_pinned);
             }
             if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 
@@ -383,14 +373,13 @@ public partial class Publish : System.IDisposable
         /// </summary>
         public PageControl AddSignatureFields(SignatureFieldKit[] in_signature_fields, IntRectangle[] in_locations)
         {
-            IntPtr [] tempArray0;
-            SignatureFieldKitArray.ToCptrArray(in_signature_fields, out tempArray0);
-            int tempCount0 = in_signature_fields.Length;
+            IntPtr [] in_signature_fields_cPtrs;
+            SignatureFieldKitArray.ToCptrArray(in_signature_fields, out in_signature_fields_cPtrs);
         unsafe
         {
-            fixed (IntRectangle * tempArray1 = in_locations)
+            fixed (IntRectangle * in_locations_pinned = in_locations)
             {
-                HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageControl_AddSignatureFields(cptr, tempArray0, tempCount0, (IntPtr) tempArray1);
+                HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageControl_AddSignatureFields(cptr, in_signature_fields_cPtrs, in_signature_fields.Length, (IntPtr) in_locations_pinned);
             }
             if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 
