@@ -18,7 +18,7 @@ namespace HPS {
 			/// rather than throwing.
 			/// </summary>
 			public AnnotationKit (Publish.AnnotationKit in_kit) : this (global::System.IntPtr.Zero, false) {
-				if (in_kit == (Publish.AnnotationKit)null) return;
+				if (in_kit == null) return;
 				// The native side copies in_kit, so the new wrapper owns its own handle and not
 				// the one in in_kit.
 				global::System.IntPtr cPtr = HPS_pinvoke_hps_sprk_publish.HPS_Publish_AnnotationKit_AnnotationKit_1(global::HPS.Publish.AnnotationKit.getCPtr(in_kit, false));

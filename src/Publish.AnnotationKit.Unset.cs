@@ -689,7 +689,7 @@ public partial class Publish : IDisposable {
       HPS_pinvoke_hps_sprk_publish.HPS_Publish_ArtworkKit_delete(cptr);
     }
     ~ArtworkKit() {
-      ((Object) this).Dispose();
+      Dispose();
     }
     /// <summary>
     /// Releases the native kit at most once: cMemOwn is cleared before deleteCptr runs, so a second

@@ -1025,9 +1025,8 @@ namespace HPS
        Publish.ExportOptionsKit in_kit)
         : this(IntPtr.Zero, false)
       {
-        // The cast selects the reference comparison of the overloaded operator with a typed null;
-        // a null source leaves this kit with a zero handle that Dispose skips.
-        if(in_kit == (Publish.ExportOptionsKit)null)
+        // A null source leaves this kit with a zero handle that Dispose skips.
+        if(in_kit == null)
           return;
 
         IntPtr tmp = HPS_pinvoke_hps_sprk_publish.HPS_Publish_ExportOptionsKit_ExportOptionsKit_1(Object.getCPtr(in_kit));

@@ -75,7 +75,7 @@ public partial class Publish : IDisposable {
     {
       IntPtr[] temp_array;
       HPS.KeyPathArray.ToCptrArray(in_key_paths, out temp_array);
-      HPS_pinvoke_hps_sprk_publish.HPS_Publish_File_ExportPDF_1(temp_array, (System.Int32)in_key_paths.Length, in_file_name, HPS.Publish.ExportOptionsKit.getCPtr(in_options));
+      HPS_pinvoke_hps_sprk_publish.HPS_Publish_File_ExportPDF_1(temp_array, in_key_paths.Length, in_file_name, HPS.Publish.ExportOptionsKit.getCPtr(in_options));
       if(HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
     }
 
@@ -93,7 +93,7 @@ public partial class Publish : IDisposable {
     {
       IntPtr[] temp_array;
       HPS.KeyPathArray.ToCptrArray(in_additional_key_paths, out temp_array);
-      HPS_pinvoke_hps_sprk_publish.HPS_Publish_File_ExportPDF_3(HPS.CADModel.getCPtr(in_cad_model), temp_array, (System.Int32)in_additional_key_paths.Length, in_file_name, HPS.Publish.ExportOptionsKit.getCPtr(in_options));
+      HPS_pinvoke_hps_sprk_publish.HPS_Publish_File_ExportPDF_3(HPS.CADModel.getCPtr(in_cad_model), temp_array, in_additional_key_paths.Length, in_file_name, HPS.Publish.ExportOptionsKit.getCPtr(in_options));
       if(HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
     }
 
@@ -133,7 +133,7 @@ public partial class Publish : IDisposable {
     {
       IntPtr[] temp_array;
       HPS.KeyPathArray.ToCptrArray(in_key_paths, out temp_array);
-      HPS_pinvoke_hps_sprk_publish.HPS_Publish_File_ExportHTML_1(temp_array, (System.Int32)in_key_paths.Length, in_file_name, in_template_name);
+      HPS_pinvoke_hps_sprk_publish.HPS_Publish_File_ExportHTML_1(temp_array, in_key_paths.Length, in_file_name, in_template_name);
       if(HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
     }
 
@@ -147,7 +147,7 @@ public partial class Publish : IDisposable {
     {
       IntPtr[] temp_array;
       HPS.KeyPathArray.ToCptrArray(in_additional_key_paths, out temp_array);
-      HPS_pinvoke_hps_sprk_publish.HPS_Publish_File_ExportHTML_3(HPS.CADModel.getCPtr(in_cad_model), temp_array, (System.Int32)in_additional_key_paths.Length, in_file_name, in_template_name, in_include_measurement_information);
+      HPS_pinvoke_hps_sprk_publish.HPS_Publish_File_ExportHTML_3(HPS.CADModel.getCPtr(in_cad_model), temp_array, in_additional_key_paths.Length, in_file_name, in_template_name, in_include_measurement_information);
       if(HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
     }
 

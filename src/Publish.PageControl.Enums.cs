@@ -97,7 +97,7 @@ public partial class PageControl
 		fixed (Source.Type* in_types_ptr = in_types) {
 			// The enum array travels as a raw pointer with no count of its own, so it is read with
 			// the indices of in_fields and in_sources.
-			HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageControl_SetJavaScriptActionsByField( cptr, in_fields, in_fields.Length, in_sources, in_sources.Length, (IntPtr)(void*)in_types_ptr );
+			HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageControl_SetJavaScriptActionsByField( cptr, in_fields, in_fields.Length, in_sources, in_sources.Length, (IntPtr)in_types_ptr );
 			if( HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending ) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } 
 		}
 		return this;
@@ -114,7 +114,7 @@ public partial class PageControl
 		// with the count of in_fields.
 		fixed (bool* in_states_ptr = in_states) {
 			// Each bool crosses as one byte of the pinned managed array, as C# stores it.
-			HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageControl_SetVisibilitiesByField( cptr, in_fields, in_fields.Length, (IntPtr)(void*)in_states_ptr );
+			HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageControl_SetVisibilitiesByField( cptr, in_fields, in_fields.Length, (IntPtr)in_states_ptr );
 			if( HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending ) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } 
 		}
 		return this;

@@ -29,8 +29,8 @@ public Publish.PageKit SetJavaScriptActionsByField(string[] in_fields,string[] i
 	// fixed pins in_types so the garbage collector cannot move it while the native side reads
 	// through the raw pointer; the pointer is valid only inside this block. A null or empty
 	// in_types yields a null pointer.
-	unsafe {fixed(Publish.Source.Type* @unsafe_types = in_types ) {
-	HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_SetJavaScriptActionsByField(cptr,in_fields,in_fields.Length,in_sources,in_sources.Length,(IntPtr)@unsafe_types);
+	unsafe {fixed(Publish.Source.Type* unsafe_types = in_types ) {
+	HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_SetJavaScriptActionsByField(cptr,in_fields,in_fields.Length,in_sources,in_sources.Length,(IntPtr)unsafe_types);
 	// The pending-error check sits inside the fixed block, so the array stays pinned until any
 	// native failure has been turned into a thrown exception.
 	if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) {
@@ -53,8 +53,8 @@ public Publish.PageKit SetVisibilityByField(string in_field,bool in_state) {
 public Publish.PageKit SetVisibilitiesByField(string[] in_fields,bool[] in_states) {
 	// Pins the bool array for the duration of the native call. The pointer is handed over as raw
 	// memory, so the native side reads the managed bool layout directly.
-	unsafe {fixed(bool* @unsafe_states = in_states ) {
-	HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_SetVisibilitiesByField(cptr,in_fields,in_fields.Length,(IntPtr)@unsafe_states);
+	unsafe {fixed(bool* unsafe_states = in_states ) {
+	HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_SetVisibilitiesByField(cptr,in_fields,in_fields.Length,(IntPtr)unsafe_states);
 	if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) {
 		throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 	}
@@ -104,8 +104,8 @@ public Publish.PageKit UnsetAnnotation(ulong in_index) {
 /// with a null pointer, because fixed on an empty array gives null.
 /// </summary>
 public Publish.PageKit UnsetAnnotations(ulong[] in_indices) {
-	unsafe {fixed(ulong* @unsafe_indices = in_indices ) {
-	HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_UnsetAnnotations_0(cptr,(ulong)in_indices.Length,(IntPtr)@unsafe_indices);
+	unsafe {fixed(ulong* unsafe_indices = in_indices ) {
+	HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_UnsetAnnotations_0(cptr,(ulong)in_indices.Length,(IntPtr)unsafe_indices);
 	if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) {
 		throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 	}
@@ -135,8 +135,8 @@ public Publish.PageKit UnsetText(ulong in_index) {
 /// all text.
 /// </summary>
 public Publish.PageKit UnsetText(ulong[] in_indices) {
-	unsafe {fixed(ulong* @unsafe_indices = in_indices ) {
-	HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_UnsetText_1(cptr,(ulong)in_indices.Length,(IntPtr)@unsafe_indices);
+	unsafe {fixed(ulong* unsafe_indices = in_indices ) {
+	HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_UnsetText_1(cptr,(ulong)in_indices.Length,(IntPtr)unsafe_indices);
 	if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) {
 		throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 	}
@@ -158,8 +158,8 @@ public Publish.PageKit UnsetCheckBox(ulong in_index) {
 	return this;
 }
 public Publish.PageKit UnsetCheckBoxes(ulong[] in_indices) {
-	unsafe {fixed(ulong* @unsafe_indices = in_indices ) {
-	HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_UnsetCheckBoxes_0(cptr,(ulong)in_indices.Length,(IntPtr)@unsafe_indices);
+	unsafe {fixed(ulong* unsafe_indices = in_indices ) {
+	HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_UnsetCheckBoxes_0(cptr,(ulong)in_indices.Length,(IntPtr)unsafe_indices);
 	if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) {
 		throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 	}
@@ -181,8 +181,8 @@ public Publish.PageKit UnsetRadioButton(ulong in_index) {
 	return this;
 }
 public Publish.PageKit UnsetRadioButtons(ulong[] in_indices) {
-	unsafe {fixed(ulong* @unsafe_indices = in_indices ) {
-	HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_UnsetRadioButtons_0(cptr,(ulong)in_indices.Length,(IntPtr)@unsafe_indices);
+	unsafe {fixed(ulong* unsafe_indices = in_indices ) {
+	HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_UnsetRadioButtons_0(cptr,(ulong)in_indices.Length,(IntPtr)unsafe_indices);
 	if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) {
 		throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 	}
@@ -204,8 +204,8 @@ public Publish.PageKit UnsetListBox(ulong in_index) {
 	return this;
 }
 public Publish.PageKit UnsetListBoxes(ulong[] in_indices) {
-	unsafe {fixed(ulong* @unsafe_indices = in_indices ) {
-	HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_UnsetListBoxes_0(cptr,(ulong)in_indices.Length,(IntPtr)@unsafe_indices);
+	unsafe {fixed(ulong* unsafe_indices = in_indices ) {
+	HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_UnsetListBoxes_0(cptr,(ulong)in_indices.Length,(IntPtr)unsafe_indices);
 	if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) {
 		throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 	}
@@ -227,8 +227,8 @@ public Publish.PageKit UnsetDropDownList(ulong in_index) {
 	return this;
 }
 public Publish.PageKit UnsetDropDownLists(ulong[] in_indices) {
-	unsafe {fixed(ulong* @unsafe_indices = in_indices ) {
-	HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_UnsetDropDownLists_0(cptr,(ulong)in_indices.Length,(IntPtr)@unsafe_indices);
+	unsafe {fixed(ulong* unsafe_indices = in_indices ) {
+	HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_UnsetDropDownLists_0(cptr,(ulong)in_indices.Length,(IntPtr)unsafe_indices);
 	if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) {
 		throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 	}
@@ -250,8 +250,8 @@ public Publish.PageKit UnsetSignatureField(ulong in_index) {
 	return this;
 }
 public Publish.PageKit UnsetSignatureFields(ulong[] in_indices) {
-	unsafe {fixed(ulong* @unsafe_indices = in_indices ) {
-	HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_UnsetSignatureFields_0(cptr,(ulong)in_indices.Length,(IntPtr)@unsafe_indices);
+	unsafe {fixed(ulong* unsafe_indices = in_indices ) {
+	HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_UnsetSignatureFields_0(cptr,(ulong)in_indices.Length,(IntPtr)unsafe_indices);
 	if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) {
 		throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 	}
@@ -273,8 +273,8 @@ public Publish.PageKit UnsetImage(ulong in_index) {
 	return this;
 }
 public Publish.PageKit UnsetImages(ulong[] in_indices) {
-	unsafe {fixed(ulong* @unsafe_indices = in_indices ) {
-	HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_UnsetImages_0(cptr,(ulong)in_indices.Length,(IntPtr)@unsafe_indices);
+	unsafe {fixed(ulong* unsafe_indices = in_indices ) {
+	HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_UnsetImages_0(cptr,(ulong)in_indices.Length,(IntPtr)unsafe_indices);
 	if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) {
 		throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 	}
@@ -296,8 +296,8 @@ public Publish.PageKit UnsetLink(ulong in_index) {
 	return this;
 }
 public Publish.PageKit UnsetLinks(ulong[] in_indices) {
-	unsafe {fixed(ulong* @unsafe_indices = in_indices ) {
-	HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_UnsetLinks_0(cptr,(ulong)in_indices.Length,(IntPtr)@unsafe_indices);
+	unsafe {fixed(ulong* unsafe_indices = in_indices ) {
+	HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_UnsetLinks_0(cptr,(ulong)in_indices.Length,(IntPtr)unsafe_indices);
 	if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) {
 		throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 	}
@@ -319,8 +319,8 @@ public Publish.PageKit UnsetButton(ulong in_index) {
 	return this;
 }
 public Publish.PageKit UnsetButtons(ulong[] in_indices) {
-	unsafe {fixed(ulong* @unsafe_indices = in_indices ) {
-	HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_UnsetButtons_0(cptr,(ulong)in_indices.Length,(IntPtr)@unsafe_indices);
+	unsafe {fixed(ulong* unsafe_indices = in_indices ) {
+	HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_UnsetButtons_0(cptr,(ulong)in_indices.Length,(IntPtr)unsafe_indices);
 	if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) {
 		throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 	}
@@ -342,8 +342,8 @@ public Publish.PageKit UnsetTextField(ulong in_index) {
 	return this;
 }
 public Publish.PageKit UnsetTextFields(ulong[] in_indices) {
-	unsafe {fixed(ulong* @unsafe_indices = in_indices ) {
-	HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_UnsetTextFields_0(cptr,(ulong)in_indices.Length,(IntPtr)@unsafe_indices);
+	unsafe {fixed(ulong* unsafe_indices = in_indices ) {
+	HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_UnsetTextFields_0(cptr,(ulong)in_indices.Length,(IntPtr)unsafe_indices);
 	if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) {
 		throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 	}
@@ -438,8 +438,8 @@ public Publish.PageKit UnsetListItemByField(string in_field,ulong in_index) {
 /// Removes the listed item indices from the single list field named by in_field.
 /// </summary>
 public Publish.PageKit UnsetListItemsByField(string in_field,ulong[] in_indices) {
-	unsafe {fixed(ulong* @unsafe_indices = in_indices ) {
-	HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_UnsetListItemsByField_0(cptr,in_field,(ulong)in_indices.Length,(IntPtr)@unsafe_indices);
+	unsafe {fixed(ulong* unsafe_indices = in_indices ) {
+	HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_UnsetListItemsByField_0(cptr,in_field,(ulong)in_indices.Length,(IntPtr)unsafe_indices);
 	if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) {
 		throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 	}

@@ -65,7 +65,7 @@ public partial class PageKit : SprocketKit
 				// a pointer for the locations, so it relies on in_locations holding at least that
 				// many rectangles. Keep the two arrays the same length, pairing item i with
 				// rectangle i.
-				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_SetAnnotations(cptr, in_annotations_cpp_arr, (Int32)in_annotations.Length, (IntPtr)in_locations_fixed);
+				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_SetAnnotations(cptr, in_annotations_cpp_arr, in_annotations.Length, (IntPtr)in_locations_fixed);
 				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending)
 					throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 				return this;
@@ -81,7 +81,7 @@ public partial class PageKit : SprocketKit
 			fixed (IntRectangle* in_locations_fixed = in_locations) {
 				// Same pairing rule as in SetAnnotations: the native side reads as many locations
 				// as there are annotations.
-				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_AddAnnotations(cptr, in_annotations_cpp_arr, (Int32)in_annotations.Length, (IntPtr)in_locations_fixed);
+				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_AddAnnotations(cptr, in_annotations_cpp_arr, in_annotations.Length, (IntPtr)in_locations_fixed);
 				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending)
 					throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 				return this;
@@ -105,7 +105,7 @@ public partial class PageKit : SprocketKit
 			fixed (IntRectangle* in_locations_fixed = in_locations) {
 				// The text count comes from in_text.Length, so in_locations must have at least as
 				// many entries.
-				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_SetText_1(cptr, in_text_cpp_arr, (Int32)in_text.Length, (IntPtr)in_locations_fixed);
+				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_SetText_1(cptr, in_text_cpp_arr, in_text.Length, (IntPtr)in_locations_fixed);
 				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending)
 					throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 				return this;
@@ -129,7 +129,7 @@ public partial class PageKit : SprocketKit
 			fixed (IntRectangle* in_locations_fixed = in_locations) {
 				// The locations pointer carries no length, so the native side reads as many
 				// rectangles as there are text kits.
-				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_AddText_1(cptr, in_text_cpp_arr, (Int32)in_text.Length, (IntPtr)in_locations_fixed);
+				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_AddText_1(cptr, in_text_cpp_arr, in_text.Length, (IntPtr)in_locations_fixed);
 				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending)
 					throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 				return this;
@@ -161,7 +161,7 @@ public partial class PageKit : SprocketKit
 			fixed (IntRectangle* in_locations_fixed = in_locations) {
 				// The image count decides how many rectangles are read from the pinned
 				// in_locations array.
-				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_SetImages(cptr, in_images_cpp_arr, (Int32)in_images.Length, (IntPtr)in_locations_fixed);
+				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_SetImages(cptr, in_images_cpp_arr, in_images.Length, (IntPtr)in_locations_fixed);
 				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending)
 					throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 				return this;
@@ -175,7 +175,7 @@ public partial class PageKit : SprocketKit
 		ImageKitArray.ToCptrArray(in_images, out in_images_cpp_arr);
 		unsafe {
 			fixed (IntRectangle* in_locations_fixed = in_locations) {
-				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_AddImages(cptr, in_images_cpp_arr, (Int32)in_images.Length, (IntPtr)in_locations_fixed);
+				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_AddImages(cptr, in_images_cpp_arr, in_images.Length, (IntPtr)in_locations_fixed);
 				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending)
 					throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 				return this;
@@ -206,7 +206,7 @@ public partial class PageKit : SprocketKit
 		unsafe {
 			fixed (IntRectangle* in_locations_fixed = in_locations) {
 				// The link count decides how many rectangles are read from the pinned locations.
-				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_SetLinks(cptr, in_links_cpp_arr, (Int32)in_links.Length, (IntPtr)in_locations_fixed);
+				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_SetLinks(cptr, in_links_cpp_arr, in_links.Length, (IntPtr)in_locations_fixed);
 				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending)
 					throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 				return this;
@@ -220,7 +220,7 @@ public partial class PageKit : SprocketKit
 		LinkKitArray.ToCptrArray(in_links, out in_links_cpp_arr);
 		unsafe {
 			fixed (IntRectangle* in_locations_fixed = in_locations) {
-				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_AddLinks(cptr, in_links_cpp_arr, (Int32)in_links.Length, (IntPtr)in_locations_fixed);
+				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_AddLinks(cptr, in_links_cpp_arr, in_links.Length, (IntPtr)in_locations_fixed);
 				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending)
 					throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 				return this;
@@ -251,7 +251,7 @@ public partial class PageKit : SprocketKit
 		unsafe {
 			fixed (IntRectangle* in_locations_fixed = in_locations) {
 				// The button count decides how many rectangles are read from the pinned locations.
-				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_SetButtons(cptr, in_buttons_cpp_arr, (Int32)in_buttons.Length, (IntPtr)in_locations_fixed);
+				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_SetButtons(cptr, in_buttons_cpp_arr, in_buttons.Length, (IntPtr)in_locations_fixed);
 				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending)
 					throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 				return this;
@@ -265,7 +265,7 @@ public partial class PageKit : SprocketKit
 		ButtonKitArray.ToCptrArray(in_buttons, out in_buttons_cpp_arr);
 		unsafe {
 			fixed (IntRectangle* in_locations_fixed = in_locations) {
-				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_AddButtons(cptr, in_buttons_cpp_arr, (Int32)in_buttons.Length, (IntPtr)in_locations_fixed);
+				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_AddButtons(cptr, in_buttons_cpp_arr, in_buttons.Length, (IntPtr)in_locations_fixed);
 				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending)
 					throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 				return this;
@@ -297,7 +297,7 @@ public partial class PageKit : SprocketKit
 			fixed (IntRectangle* in_locations_fixed = in_locations) {
 				// The text field count decides how many rectangles are read from the pinned
 				// locations.
-				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_SetTextFields(cptr, in_text_fields_cpp_arr, (Int32)in_text_fields.Length, (IntPtr)in_locations_fixed);
+				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_SetTextFields(cptr, in_text_fields_cpp_arr, in_text_fields.Length, (IntPtr)in_locations_fixed);
 				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending)
 					throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 				return this;
@@ -311,7 +311,7 @@ public partial class PageKit : SprocketKit
 		TextFieldKitArray.ToCptrArray(in_text_fields, out in_text_fields_cpp_arr);
 		unsafe {
 			fixed (IntRectangle* in_locations_fixed = in_locations) {
-				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_AddTextFields(cptr, in_text_fields_cpp_arr, (Int32)in_text_fields.Length, (IntPtr)in_locations_fixed);
+				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_AddTextFields(cptr, in_text_fields_cpp_arr, in_text_fields.Length, (IntPtr)in_locations_fixed);
 				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending)
 					throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 				return this;
@@ -343,7 +343,7 @@ public partial class PageKit : SprocketKit
 			fixed (IntRectangle* in_locations_fixed = in_locations) {
 				// The check box count decides how many rectangles are read from the pinned
 				// locations.
-				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_SetCheckBoxes(cptr, in_checkbox_cpp_arr, (Int32)in_checkbox.Length, (IntPtr)in_locations_fixed);
+				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_SetCheckBoxes(cptr, in_checkbox_cpp_arr, in_checkbox.Length, (IntPtr)in_locations_fixed);
 				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending)
 					throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 				return this;
@@ -357,7 +357,7 @@ public partial class PageKit : SprocketKit
 		CheckBoxKitArray.ToCptrArray(in_checkbox, out in_checkbox_cpp_arr);
 		unsafe {
 			fixed (IntRectangle* in_locations_fixed = in_locations) {
-				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_AddCheckBoxes(cptr, in_checkbox_cpp_arr, (Int32)in_checkbox.Length, (IntPtr)in_locations_fixed);
+				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_AddCheckBoxes(cptr, in_checkbox_cpp_arr, in_checkbox.Length, (IntPtr)in_locations_fixed);
 				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending)
 					throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 				return this;
@@ -389,7 +389,7 @@ public partial class PageKit : SprocketKit
 			fixed (IntRectangle* in_locations_fixed = in_locations) {
 				// The radio button count decides how many rectangles are read from the pinned
 				// locations.
-				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_SetRadioButtons(cptr, in_radio_buttons_cpp_arr, (Int32)in_radio_buttons.Length, (IntPtr)in_locations_fixed);
+				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_SetRadioButtons(cptr, in_radio_buttons_cpp_arr, in_radio_buttons.Length, (IntPtr)in_locations_fixed);
 				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending)
 					throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 				return this;
@@ -403,7 +403,7 @@ public partial class PageKit : SprocketKit
 		RadioButtonKitArray.ToCptrArray(in_radio_buttons, out in_radio_buttons_cpp_arr);
 		unsafe {
 			fixed (IntRectangle* in_locations_fixed = in_locations) {
-				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_AddRadioButtons(cptr, in_radio_buttons_cpp_arr, (Int32)in_radio_buttons.Length, (IntPtr)in_locations_fixed);
+				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_AddRadioButtons(cptr, in_radio_buttons_cpp_arr, in_radio_buttons.Length, (IntPtr)in_locations_fixed);
 				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending)
 					throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 				return this;
@@ -435,7 +435,7 @@ public partial class PageKit : SprocketKit
 			fixed (IntRectangle* in_locations_fixed = in_locations) {
 				// The list box count decides how many rectangles are read from the pinned
 				// locations.
-				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_SetListBoxes(cptr, in_list_box_cpp_arr, (Int32)in_list_box.Length, (IntPtr)in_locations_fixed);
+				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_SetListBoxes(cptr, in_list_box_cpp_arr, in_list_box.Length, (IntPtr)in_locations_fixed);
 				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending)
 					throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 				return this;
@@ -449,7 +449,7 @@ public partial class PageKit : SprocketKit
 		ListBoxKitArray.ToCptrArray(in_list_box, out in_list_box_cpp_arr);
 		unsafe {
 			fixed (IntRectangle* in_locations_fixed = in_locations) {
-				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_AddListBoxes(cptr, in_list_box_cpp_arr, (Int32)in_list_box.Length, (IntPtr)in_locations_fixed);
+				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_AddListBoxes(cptr, in_list_box_cpp_arr, in_list_box.Length, (IntPtr)in_locations_fixed);
 				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending)
 					throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 				return this;
@@ -481,7 +481,7 @@ public partial class PageKit : SprocketKit
 			fixed (IntRectangle* in_locations_fixed = in_locations) {
 				// The drop-down list count decides how many rectangles are read from the pinned
 				// locations.
-				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_SetDropDownLists(cptr, in_drop_down_list_cpp_arr, (Int32)in_drop_down_list.Length, (IntPtr)in_locations_fixed);
+				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_SetDropDownLists(cptr, in_drop_down_list_cpp_arr, in_drop_down_list.Length, (IntPtr)in_locations_fixed);
 				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending)
 					throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 				return this;
@@ -495,7 +495,7 @@ public partial class PageKit : SprocketKit
 		DropDownListKitArray.ToCptrArray(in_drop_down_list, out in_drop_down_list_cpp_arr);
 		unsafe {
 			fixed (IntRectangle* in_locations_fixed = in_locations) {
-				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_AddDropDownLists(cptr, in_drop_down_list_cpp_arr, (Int32)in_drop_down_list.Length, (IntPtr)in_locations_fixed);
+				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_AddDropDownLists(cptr, in_drop_down_list_cpp_arr, in_drop_down_list.Length, (IntPtr)in_locations_fixed);
 				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending)
 					throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 				return this;
@@ -527,7 +527,7 @@ public partial class PageKit : SprocketKit
 			fixed (IntRectangle* in_locations_fixed = in_locations) {
 				// The signature field count decides how many rectangles are read from the pinned
 				// locations.
-				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_SetSignatureFields(cptr, in_signature_field_cpp_arr, (Int32)in_signature_field.Length, (IntPtr)in_locations_fixed);
+				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_SetSignatureFields(cptr, in_signature_field_cpp_arr, in_signature_field.Length, (IntPtr)in_locations_fixed);
 				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending)
 					throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 				return this;
@@ -541,7 +541,7 @@ public partial class PageKit : SprocketKit
 		SignatureFieldKitArray.ToCptrArray(in_signature_field, out in_signature_field_cpp_arr);
 		unsafe {
 			fixed (IntRectangle* in_locations_fixed = in_locations) {
-				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_AddSignatureFields(cptr, in_signature_field_cpp_arr, (Int32)in_signature_field.Length, (IntPtr)in_locations_fixed);
+				HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_AddSignatureFields(cptr, in_signature_field_cpp_arr, in_signature_field.Length, (IntPtr)in_locations_fixed);
 				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending)
 					throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 				return this;
@@ -576,7 +576,7 @@ public partial class PageKit : SprocketKit
 		// Both lengths go to native code separately. The managed side does not check that field
 		// names and annotations pair up one to one, so keep the arrays equal in length. A null
 		// in_fields or in_annotations throws at .Length before the call.
-		HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_SetAnnotationsByField(cptr, in_fields, (Int32)in_fields.Length, in_annotations_cpp_arr, (Int32)in_annotations.Length);
+		HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_SetAnnotationsByField(cptr, in_fields, in_fields.Length, in_annotations_cpp_arr, in_annotations.Length);
 		if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending)
 			throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 		return this;
@@ -596,7 +596,7 @@ public partial class PageKit : SprocketKit
 		ImageKitArray.ToCptrArray(in_images, out in_images_cpp_arr);
 		// Field names and images are passed with separate counts and paired by index. Nothing here
 		// checks that the counts match.
-		HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_SetButtonIconsByField(cptr, in_fields, (Int32)in_fields.Length, in_images_cpp_arr, (Int32)in_images.Length);
+		HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_SetButtonIconsByField(cptr, in_fields, in_fields.Length, in_images_cpp_arr, in_images.Length);
 		if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending)
 			throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 		return this;
@@ -614,7 +614,7 @@ public partial class PageKit : SprocketKit
 	{
 		// Fields and labels are passed with separate counts and paired by index, and a null array
 		// throws at .Length before the native call.
-		HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_SetButtonLabelsByField(cptr, in_fields, (Int32)in_fields.Length, in_labels, (Int32)in_labels.Length);
+		HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_SetButtonLabelsByField(cptr, in_fields, in_fields.Length, in_labels, in_labels.Length);
 		if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending)
 			throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 		return this;
@@ -642,7 +642,7 @@ public partial class PageKit : SprocketKit
 	{
 		// Display values and export values are passed with separate counts. Item i pairs
 		// in_values[i] with in_export_values[i], so keep the arrays equal in length.
-		HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_SetListItemsByField(cptr, in_field, in_values, (Int32)in_values.Length, in_export_values, (Int32)in_export_values.Length);
+		HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_SetListItemsByField(cptr, in_field, in_values, in_values.Length, in_export_values, in_export_values.Length);
 		if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending)
 			throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 		return this;
@@ -652,7 +652,7 @@ public partial class PageKit : SprocketKit
 	{
 		// Like SetListItemsByField, but through the Add entry point, and with the same pairing of
 		// values and export values by index.
-		HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_AddListItemsByField(cptr, in_field, in_values, (Int32)in_values.Length, in_export_values, (Int32)in_export_values.Length);
+		HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageKit_AddListItemsByField(cptr, in_field, in_values, in_values.Length, in_export_values, in_export_values.Length);
 		if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending)
 			throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
 		return this;

@@ -26,7 +26,7 @@ namespace HPS {
 	     */
 	    public override Type ObjectType()
 	    {
-	      Type returnValue = (Type)HPS_Publish_TextFieldKit_ObjectType(cptr);
+	      Type returnValue = HPS_Publish_TextFieldKit_ObjectType(cptr);
 	      // Every native call can record an error instead of returning one. Checking Pending
 	      // straight after each call rethrows it here as a managed exception, before any result is
 	      // used.
@@ -1146,7 +1146,7 @@ namespace HPS {
     {
       // The native enum value is cast directly, so the managed Type values must match the native
       // numbering.
-      Type returnValue = (Type)HPS_Publish_DataTableKit_ObjectType(cptr);
+      Type returnValue = HPS_Publish_DataTableKit_ObjectType(cptr);
       if (HPSPendingException.Pending) throw HPSPendingException.Get();
       return returnValue;
     }

@@ -15,7 +15,7 @@ public partial class Publish : IDisposable {
     {
       // The comparison with null goes through the overloaded operator, which checks references
       // first and never reaches the native Equals for a null argument.
-      if (in_kit == (TextKit)null) return; IntPtr ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_TextKit_TextKit_1(getCPtr(in_kit, false));
+      if (in_kit == null) return; IntPtr ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_TextKit_TextKit_1(getCPtr(in_kit, false));
       // The copied native object is bound as owned before the pending-exception check. If the
       // native copy fails, this instance may still hold and later free whatever pointer came back.
       rebind(ret, true); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
@@ -248,7 +248,7 @@ public partial class Publish : IDisposable {
     public ImageKit(global::HPS.Publish.ImageKit in_kit)
       : this(IntPtr.Zero, false)
     {
-      if (in_kit == (ImageKit)null) return; IntPtr ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_ImageKit_ImageKit_1(getCPtr(in_kit, false));
+      if (in_kit == null) return; IntPtr ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_ImageKit_ImageKit_1(getCPtr(in_kit, false));
       rebind(ret, true); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
       }
     public override Type ObjectType() {      Type ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_ImageKit_ObjectType(cptr); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
@@ -408,7 +408,7 @@ public partial class Publish : IDisposable {
     public LinkKit(global::HPS.Publish.LinkKit in_kit)
       : this(IntPtr.Zero, false)
     {
-      if (in_kit == (LinkKit)null) return; IntPtr ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_LinkKit_LinkKit_1(getCPtr(in_kit, false));
+      if (in_kit == null) return; IntPtr ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_LinkKit_LinkKit_1(getCPtr(in_kit, false));
       rebind(ret, true); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
       }
     public override Type ObjectType() {      Type ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_LinkKit_ObjectType(cptr); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
@@ -579,7 +579,7 @@ public partial class Publish : IDisposable {
     public ButtonKit(global::HPS.Publish.ButtonKit in_kit)
       : this(IntPtr.Zero, false)
     {
-      if (in_kit == (ButtonKit)null) return; IntPtr ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_ButtonKit_ButtonKit_1(getCPtr(in_kit, false));
+      if (in_kit == null) return; IntPtr ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_ButtonKit_ButtonKit_1(getCPtr(in_kit, false));
       rebind(ret, true); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();
       }
     public override Type ObjectType() {      Type ret = HPS_pinvoke_hps_sprk_publish.HPS_Publish_ButtonKit_ObjectType(cptr); if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get();

@@ -242,7 +242,7 @@ namespace HPS {
       public override int GetHashCode() {
 	      // Mixes the bits of the object type hash with shifts, xors and a multiply so they
 	      // spread out; the arithmetic is unchecked and wraps on overflow.
-	      int hashed = (int)ObjectType().GetHashCode();
+	      int hashed = ObjectType().GetHashCode();
 	      hashed = hashed ^ 61 ^ (hashed >> 16);
 	      hashed = hashed + (hashed << 3);
 	      hashed = hashed ^ (hashed >> 4);
@@ -861,7 +861,7 @@ namespace HPS {
       /// Uses the same bit mixing as DocumentKit.GetHashCode, over the object type hash.
       /// </summary>
       public override int GetHashCode() {
-	      int hashed = (int)ObjectType().GetHashCode();
+	      int hashed = ObjectType().GetHashCode();
 	      hashed = hashed ^ 61 ^ (hashed >> 16);
 	      hashed = hashed + (hashed << 3);
 	      hashed = hashed ^ (hashed >> 4);
