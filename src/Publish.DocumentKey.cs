@@ -47,7 +47,7 @@ public partial class Publish : System.IDisposable
         /// Starts with an empty, non-owning handle and then rebinds to a freshly created native
         /// object that it owns.
         /// </summary>
-        public DocumentKey() : this((System.IntPtr) (0), false)
+        public DocumentKey() : this(IntPtr.Zero, false)
         {
             IntPtr temp = HPS_pinvoke_hps_sprk_publish.HPS_Publish_DocumentKey_DocumentKey_0();
             base.rebind(temp, true);
@@ -59,7 +59,7 @@ public partial class Publish : System.IDisposable
         /// Copy constructor. A null source leaves the object holding a zero handle instead of
         /// throwing.
         /// </summary>
-        public DocumentKey(DocumentKey in_that) : this((System.IntPtr) (0), false)
+        public DocumentKey(DocumentKey in_that) : this(IntPtr.Zero, false)
         {
             if (in_that == null) return;
             IntPtr temp = HPS_pinvoke_hps_sprk_publish.HPS_Publish_DocumentKey_DocumentKey_1(HPS.Object.getCPtr(in_that, false));

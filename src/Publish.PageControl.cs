@@ -45,7 +45,7 @@ public partial class Publish : System.IDisposable
         /// Creates an empty, non-owning wrapper, then binds it to a new native PageControl that it
         /// owns.
         /// </summary>
-        public PageControl() : this((System.IntPtr) (0), false)
+        public PageControl() : this(IntPtr.Zero, false)
         {
             IntPtr temp = HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageControl_PageControl_0();
             base.rebind(temp, true);
@@ -57,7 +57,7 @@ public partial class Publish : System.IDisposable
         /// Copy constructor. A null source yields a wrapper with a zero handle rather than an
         /// exception.
         /// </summary>
-        public PageControl(PageControl in_that) : this((System.IntPtr) (0), false)
+        public PageControl(PageControl in_that) : this(IntPtr.Zero, false)
         {
             if ((object)in_that == null) return;
             IntPtr temp = HPS_pinvoke_hps_sprk_publish.HPS_Publish_PageControl_PageControl_1(HPS.Object.getCPtr(in_that, false));
