@@ -17,28 +17,28 @@ namespace HPS
 				// Unsetters remove the setting from the kit and return this for chaining. A native
 				// error is raised as an exception before the kit is returned.
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_ListBoxKit_UnsetBorderStyle(cptr);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
 			public Publish.ListBoxKit UnsetFillColor()
 			{
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_ListBoxKit_UnsetFillColor(cptr);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
 			public Publish.ListBoxKit UnsetMultipleSelection()
 			{
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_ListBoxKit_UnsetMultipleSelection(cptr);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
 			public Publish.ListBoxKit UnsetContents()
 			{
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_ListBoxKit_UnsetContents(cptr);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
@@ -48,7 +48,7 @@ namespace HPS
 			public Publish.ListBoxKit UnsetEverything()
 			{
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_ListBoxKit_UnsetEverything(cptr);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
@@ -63,7 +63,7 @@ namespace HPS
 				// (true). It is converted to a managed string and disposed at once, so the proxy
 				// does not outlive this call.
 				bool rVal = HPS_pinvoke_hps_sprk_publish.HPS_Publish_ListBoxKit_ShowName(cptr, out IntPtr out_name_proxy);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				InternalString out_name_str = new InternalString(out_name_proxy, true);
 				out_name = out_name_str.ToString();
 				out_name_str.Dispose();
@@ -92,7 +92,7 @@ namespace HPS
 					, out IntPtr out_font_name_proxy
 
 					, out out_style);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				InternalString out_font_name_str = new InternalString(out_font_name_proxy, true);
 				out_font_name = out_font_name_str.ToString();
 				out_font_name_str.Dispose();
@@ -108,7 +108,7 @@ namespace HPS
 			{
 
 				bool rVal = HPS_pinvoke_hps_sprk_publish.HPS_Publish_ListBoxKit_ShowFontSize(cptr, out out_size);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return rVal;
 			}
 
@@ -116,7 +116,7 @@ namespace HPS
 			{
 
 				bool rVal = HPS_pinvoke_hps_sprk_publish.HPS_Publish_ListBoxKit_ShowTextColor(cptr, out out_color);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return rVal;
 			}
 
@@ -124,7 +124,7 @@ namespace HPS
 			{
 
 				bool rVal = HPS_pinvoke_hps_sprk_publish.HPS_Publish_ListBoxKit_ShowTooltip(cptr, out IntPtr out_tooltip_proxy);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				InternalString out_tooltip_str = new InternalString(out_tooltip_proxy, true);
 				out_tooltip = out_tooltip_str.ToString();
 				out_tooltip_str.Dispose();
@@ -136,7 +136,7 @@ namespace HPS
 			{
 
 				bool rVal = HPS_pinvoke_hps_sprk_publish.HPS_Publish_ListBoxKit_ShowVisibility(cptr, out out_state);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return rVal;
 			}
 
@@ -144,7 +144,7 @@ namespace HPS
 			{
 
 				bool rVal = HPS_pinvoke_hps_sprk_publish.HPS_Publish_ListBoxKit_ShowPrintability(cptr, out out_state);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return rVal;
 			}
 
@@ -152,7 +152,7 @@ namespace HPS
 			{
 
 				bool rVal = HPS_pinvoke_hps_sprk_publish.HPS_Publish_ListBoxKit_ShowTextRotation(cptr, out out_rotation);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return rVal;
 			}
 
@@ -160,7 +160,7 @@ namespace HPS
 			{
 
 				bool rVal = HPS_pinvoke_hps_sprk_publish.HPS_Publish_ListBoxKit_ShowLock(cptr, out out_state);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return rVal;
 			}
 
@@ -168,7 +168,7 @@ namespace HPS
 			{
 
 				bool rVal = HPS_pinvoke_hps_sprk_publish.HPS_Publish_ListBoxKit_ShowBorder(cptr, out out_state);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return rVal;
 			}
 
@@ -176,7 +176,7 @@ namespace HPS
 			{
 
 				bool rVal = HPS_pinvoke_hps_sprk_publish.HPS_Publish_ListBoxKit_ShowBorderColor(cptr, out out_color);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return rVal;
 			}
 
@@ -184,7 +184,7 @@ namespace HPS
 			{
 
 				bool rVal = HPS_pinvoke_hps_sprk_publish.HPS_Publish_ListBoxKit_ShowBorderThickness(cptr, out out_thickness);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return rVal;
 			}
 
@@ -192,7 +192,7 @@ namespace HPS
 			{
 
 				bool rVal = HPS_pinvoke_hps_sprk_publish.HPS_Publish_ListBoxKit_ShowBorderStyle(cptr, out out_style);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return rVal;
 			}
 
@@ -200,7 +200,7 @@ namespace HPS
 			{
 
 				bool rVal = HPS_pinvoke_hps_sprk_publish.HPS_Publish_ListBoxKit_ShowFillColor(cptr, out out_color);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return rVal;
 			}
 
@@ -208,7 +208,7 @@ namespace HPS
 			{
 
 				bool rVal = HPS_pinvoke_hps_sprk_publish.HPS_Publish_ListBoxKit_ShowMultipleSelection(cptr, out out_state);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return rVal;
 			}
 
@@ -221,7 +221,7 @@ namespace HPS
 				// wrapped with ownership, copied into a managed string array and disposed before
 				// returning.
 				bool rVal = HPS_pinvoke_hps_sprk_publish.HPS_Publish_ListBoxKit_ShowContents(cptr, out IntPtr out_displayed_values_proxy, out IntPtr out_export_values_proxy);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				// The displayed array is fully copied and released before the export array is
 				// wrapped, so only one native array is held by managed code at a time.
 				UTF8Array out_displayed_values_array = new UTF8Array(out_displayed_values_proxy, true);
@@ -313,7 +313,7 @@ namespace HPS
 				// an error, the wrapper still owns whatever pointer came back, and Dispose or the
 				// finalizer releases it.
 				rebind(rVal, true);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 			}
 
 			public DropDownListKit(Publish.DropDownListKit in_kit) : this(IntPtr.Zero, false)
@@ -326,7 +326,7 @@ namespace HPS
 				// independent native kits.
 				IntPtr rVal = HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_DropDownListKit_1(Publish.DropDownListKit.getCPtr(in_kit));
 				rebind(rVal, true);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 			}
 			//----------------------------------------------------------------------
 			// Class Methods
@@ -335,7 +335,7 @@ namespace HPS
 			{
 
 				Type rVal = HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_ObjectType(cptr);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return rVal;
 			}
 
@@ -346,7 +346,7 @@ namespace HPS
 				// disposing it does not affect later GetDefault calls.
 				Publish.DropDownListKit rVal = new Publish.DropDownListKit(HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_GetDefault(), true);
 
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return rVal;
 			}
 
@@ -355,7 +355,7 @@ namespace HPS
 			/// keeps its own object.
 			/// </summary>
 			public void Set(Publish.DropDownListKit in_kit) {HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_Set(cptr, Publish.DropDownListKit.getCPtr(in_kit));
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 			}
 
 			public void Show(out Publish.DropDownListKit out_kit)
@@ -366,7 +366,7 @@ namespace HPS
 				out_kit = new Publish.DropDownListKit();
 
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_Show(cptr, Publish.DropDownListKit.getCPtr(out_kit));
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 			}
 
 			/// <summary>
@@ -376,7 +376,7 @@ namespace HPS
 			public override bool Empty()
 			{
 				bool rVal = HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_Empty(cptr);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return rVal;
 			}
 
@@ -433,7 +433,7 @@ namespace HPS
 				// in_kit may be a wrapper whose handle is zero, such as one built from a null
 				// source. Native code then receives a null pointer.
 				bool rVal = HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_Equals(cptr, Publish.DropDownListKit.getCPtr(in_kit));
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return rVal;
 			}
 
@@ -443,7 +443,7 @@ namespace HPS
 				// Every setter returns this, so calls chain. Each one checks for a native error
 				// right after the call and throws it before chaining continues.
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_SetName(cptr, in_name);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
@@ -451,7 +451,7 @@ namespace HPS
 			{
 
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_SetFont_0(cptr, in_name);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
@@ -462,7 +462,7 @@ namespace HPS
 			{
 
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_SetFont_1_0(cptr, in_name, in_style);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
@@ -471,7 +471,7 @@ namespace HPS
 			{
 
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_SetFont_1_1(cptr, in_name);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
@@ -479,7 +479,7 @@ namespace HPS
 			{
 
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_SetFontSize(cptr, in_size);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
@@ -489,7 +489,7 @@ namespace HPS
 				// Colours are passed by ref only to match the native signature. The caller's
 				// in_color is a by-value copy, so the caller's variable is not changed.
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_SetTextColor(cptr, ref in_color);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
@@ -497,7 +497,7 @@ namespace HPS
 			{
 
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_SetTooltip(cptr, in_tooltip);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
@@ -505,7 +505,7 @@ namespace HPS
 			{
 
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_SetVisibility(cptr, in_state);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
@@ -513,7 +513,7 @@ namespace HPS
 			{
 
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_SetPrintability(cptr, in_state);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
@@ -521,7 +521,7 @@ namespace HPS
 			{
 
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_SetTextRotation(cptr, in_rotation);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
@@ -529,7 +529,7 @@ namespace HPS
 			{
 
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_SetLock(cptr, in_state);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
@@ -537,7 +537,7 @@ namespace HPS
 			{
 
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_SetBorder(cptr, in_state);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
@@ -545,7 +545,7 @@ namespace HPS
 			{
 
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_SetBorderColor(cptr, ref in_color);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
@@ -553,7 +553,7 @@ namespace HPS
 			{
 
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_SetBorderThickness(cptr, in_thickness);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
@@ -561,7 +561,7 @@ namespace HPS
 			{
 
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_SetBorderStyle(cptr, in_style);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
@@ -569,7 +569,7 @@ namespace HPS
 			{
 
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_SetFillColor(cptr, ref in_color);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
@@ -581,7 +581,7 @@ namespace HPS
 			{
 
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_SetCustomText(cptr, in_state);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
@@ -589,7 +589,7 @@ namespace HPS
 			{
 
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_SetSpellChecking(cptr, in_state);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
@@ -597,7 +597,7 @@ namespace HPS
 			{
 
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_SetImmediateCommit(cptr, in_state);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
@@ -610,7 +610,7 @@ namespace HPS
 				// raises NullReferenceException in managed code. The two lengths are passed
 				// separately and may differ.
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_SetContents(cptr, in_displayed_values, in_displayed_values.Length, in_export_values, in_export_values.Length);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
@@ -621,126 +621,126 @@ namespace HPS
 			public Publish.DropDownListKit UnsetName()
 			{
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_UnsetName(cptr);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
 			public Publish.DropDownListKit UnsetFont()
 			{
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_UnsetFont(cptr);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
 			public Publish.DropDownListKit UnsetFontSize()
 			{
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_UnsetFontSize(cptr);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
 			public Publish.DropDownListKit UnsetTextColor()
 			{
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_UnsetTextColor(cptr);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
 			public Publish.DropDownListKit UnsetTooltip()
 			{
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_UnsetTooltip(cptr);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
 			public Publish.DropDownListKit UnsetVisibility()
 			{
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_UnsetVisibility(cptr);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
 			public Publish.DropDownListKit UnsetPrintability()
 			{
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_UnsetPrintability(cptr);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
 			public Publish.DropDownListKit UnsetTextRotation()
 			{
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_UnsetTextRotation(cptr);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
 			public Publish.DropDownListKit UnsetLock()
 			{
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_UnsetLock(cptr);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
 			public Publish.DropDownListKit UnsetBorder()
 			{
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_UnsetBorder(cptr);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
 			public Publish.DropDownListKit UnsetBorderColor()
 			{
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_UnsetBorderColor(cptr);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
 			public Publish.DropDownListKit UnsetBorderThickness()
 			{
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_UnsetBorderThickness(cptr);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
 			public Publish.DropDownListKit UnsetBorderStyle()
 			{
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_UnsetBorderStyle(cptr);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
 			public Publish.DropDownListKit UnsetFillColor()
 			{
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_UnsetFillColor(cptr);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
 			public Publish.DropDownListKit UnsetCustomText()
 			{
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_UnsetCustomText(cptr);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
 			public Publish.DropDownListKit UnsetSpellChecking()
 			{
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_UnsetSpellChecking(cptr);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
 			public Publish.DropDownListKit UnsetImmediateCommit()
 			{
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_UnsetImmediateCommit(cptr);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
 			public Publish.DropDownListKit UnsetContents()
 			{
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_UnsetContents(cptr);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
@@ -751,7 +751,7 @@ namespace HPS
 			public Publish.DropDownListKit UnsetEverything()
 			{
 				HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_UnsetEverything(cptr);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return this;
 			}
 
@@ -763,7 +763,7 @@ namespace HPS
 			{
 
 				bool rVal = HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_ShowName(cptr, out IntPtr out_name_proxy);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				InternalString out_name_str = new InternalString(out_name_proxy, true);
 				out_name = out_name_str.ToString();
 				out_name_str.Dispose();
@@ -790,7 +790,7 @@ namespace HPS
 					, out IntPtr out_font_name_proxy
 
 					, out out_style);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				InternalString out_font_name_str = new InternalString(out_font_name_proxy, true);
 				out_font_name = out_font_name_str.ToString();
 				out_font_name_str.Dispose();
@@ -802,7 +802,7 @@ namespace HPS
 			{
 
 				bool rVal = HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_ShowFontSize(cptr, out out_size);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return rVal;
 			}
 
@@ -810,7 +810,7 @@ namespace HPS
 			{
 
 				bool rVal = HPS_pinvoke_hps_sprk_publish.HPS_Publish_DropDownListKit_ShowTextColor(cptr, out out_color);
-				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); } ;
+				if (HPS_pinvoke_hps_sprk_publish.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_publish.HPSPendingException.Get(); }
 				return rVal;
 			}
 
