@@ -21,7 +21,7 @@ namespace HPS {
         /// call, so the pointer must not be kept.
         /// </summary>
         protected override void ShowArray(HandleRef cptr, Publish.Field.Type[] out_array) {
-            // bind the C# structures pinned memory and call the .C++ Show function
+            // bind the C# structures pinned memory and call the C++ Show function
             unsafe{ fixed(Publish.Field.Type* tempPtr = out_array){
                         HPS_pinvoke_hps_sprk_publish.HPS_FieldTypeArray_ShowArray(cptr, (System.IntPtr)tempPtr );}
             }

@@ -21,7 +21,7 @@ namespace HPS {
         /// inside the fixed block, for the length of the native copy.
         /// </summary>
         protected override void ShowArray(HandleRef cptr, Publish.Permission.Type[] out_array) {
-            // bind the C# structures pinned memory and call the .C++ Show function
+            // bind the C# structures pinned memory and call the C++ Show function
             unsafe{ fixed(Publish.Permission.Type* tempPtr = out_array){
                         HPS_pinvoke_hps_sprk_publish.HPS_PermissionTypeArray_ShowArray(cptr, (System.IntPtr)tempPtr );}
             }

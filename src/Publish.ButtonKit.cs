@@ -346,7 +346,7 @@ public partial class Publish
 
 		/*!
 		\brief Sets the highlighting mode for the button.
-		\param in_mode An HPS highliting mode value.
+		\param in_mode An HPS highlighting mode value.
 
 		When the button is rebuilt, the highlighting mode of the button must be \p in_mode.
 		**/
@@ -881,8 +881,8 @@ public partial class Publish
 
 		/*!
 		\brief Shows the set highlighting mode of the button to rebuild.
-		\param out_mode An HPS highliting mode value.
-		\return Returns true if any highlighting modewas set for the button kit, otherwise false.
+		\param out_mode An HPS highlighting mode value.
+		\return Returns true if any highlighting mode was set for the button kit, otherwise false.
 		\see UnsetHighlighting shows the report of this method.
 		**/
 

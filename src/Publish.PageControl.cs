@@ -75,8 +75,8 @@ public partial class Publish : System.IDisposable
         }
 
         /// <summary>
-        /// The rectangle is passed by ref only to hand its address to native code. The caller's
-        /// value is a copy, so changes to it do not reach the caller.
+        /// The rectangle is passed by ref only to hand its address to native code. The parameter
+        /// is a copy, so changes to it do not reach the caller.
         /// </summary>
         public PageControl AddAnnotation(AnnotationKit in_annotation, IntRectangle in_location)
         {

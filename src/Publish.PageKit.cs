@@ -53,7 +53,7 @@ public partial class PageKit : SprocketKit
 		IntPtr[] in_annotations_cpp_arr;
 		// The kits are turned into native pointers before the call, so the call works with the
 		// native objects behind the kits and not with managed copies. If in_annotations is null,
-		// in_annotations.Length on the next call throws before anything reaches the engine.
+		// ToCptrArray throws before anything reaches the engine.
 		AnnotationKitArray.ToCptrArray(in_annotations, out in_annotations_cpp_arr);
 		unsafe {
 			// The fixed block pins in_locations so the garbage collector cannot move the array

@@ -277,7 +277,7 @@ public partial class Publish : IDisposable
 
 	/// <summary>
 	/// Unsets whether this radio button is mutually exclusive to other
-	/// other radio buttons in the same group.
+	/// radio buttons in the same group.
 	/// 
 	/// 
 	/// </summary>
@@ -724,9 +724,8 @@ public partial class Publish : IDisposable
 		// falls through to here.
 		if (this.cptr.Handle != System.IntPtr.Zero)
 		{
-		  // Only a kit that owns its native object deletes it. Kits made with cMemoryOwn false,
-		  // such as the placeholder in the public constructors before rebind, only drop the
-		  // handle.
+		  // Only a kit that owns its native object deletes it. Kits made with cMemoryOwn false
+		  // only drop the handle.
 		  if (this.cMemOwn)
 		  {
 			// Ownership is cleared before the delete, so a second pass through Dispose cannot free
@@ -868,7 +867,7 @@ public partial class Publish : IDisposable
 	/// Returns true if the instances are the same type and have matching value pairs.
 	/// 
 	/// </summary>
-	/// <param name="obj">To object to compare with.
+	/// <param name="obj">The object to compare with.
 	/// 
 	/// </param>
 	/// <returns> true if the instances are equal; false otherwise.
@@ -929,7 +928,7 @@ public partial class Publish : IDisposable
 	/// Returns true if the value of the instances are equal.
 	/// 
 	/// </summary>
-	/// <param name="in_kit">To kit to compare with.
+	/// <param name="in_kit">The kit to compare with.
 	/// 
 	/// </param>
 	/// <returns> true if the values in the kits are equal; false otherwise.

@@ -141,7 +141,7 @@ namespace HPS
       }
 
       /// <summary>
-      /// Reports whether the native kit holds any settings.
+      /// Reports whether the native kit holds no settings.
       /// </summary>
       public override bool Empty()
       {
@@ -193,7 +193,7 @@ namespace HPS
       public override int GetHashCode()
       {
         // The hash comes from the object type, while Equals compares native settings, so two equal
-        // kits with different IDs produce the same hash.
+        // kits with different instance IDs produce the same hash.
         int hash = this.ObjectType().GetHashCode();
         hash = hash ^ 61 ^ (hash >> 16); 
         hash = hash + (hash << 3); 

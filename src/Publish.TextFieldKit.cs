@@ -161,7 +161,7 @@ namespace HPS {
 	     * Parameters:
 	     * \param in_kit An HPS.Publish.TextFieldKit object.
 	     *
-	     * \return true if thisand in_kit are equal, otherwise false
+	     * \return true if this and in_kit are equal, otherwise false
 	     */
 	    public bool Equals(TextFieldKit in_kit)
 	    {

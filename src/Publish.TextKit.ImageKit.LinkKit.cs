@@ -90,8 +90,8 @@ public partial class Publish : IDisposable {
       // The right shift is arithmetic, so the sign bit spreads on negative values. 549 ^ 34 gives
       // 519.
       value = value ^ (value >> 4);
-      // The multiply is done as uint, so it wraps modulo 2^32 instead of throwing in a checked
-      // context. The cast back to int may give a negative number.
+      // The multiply is done as uint and wraps modulo 2^32 in the default unchecked context. The
+      // cast back to int may give a negative number.
       value = (int) ((uint) value * 668265261);
       value = value ^ (value >> 15);
       return value;

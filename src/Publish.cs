@@ -237,7 +237,7 @@ namespace HPS {
 
       /// <summary>
       /// The hash comes from the object type, while Equals compares native content, so two equal
-      /// kits with different IDs hash alike.
+      /// kits with different instance IDs hash alike.
       /// </summary>
       public override int GetHashCode() {
 	      // Mixes the bits of the object type hash with shifts, xors and a multiply so they
@@ -335,8 +335,8 @@ namespace HPS {
       }
 
       /// <summary>
-      /// The image wrappers are flattened to raw native pointers for the call. The count passed is
-      /// in_images.Length, which should match in_names.
+      /// The image wrappers are flattened to raw native pointers for the call. Both counts are
+      /// passed; in_images.Length should match in_names.Length.
       /// </summary>
       public Publish.DocumentKit AddIconImages(string[] in_names, Publish.ImageKit[] in_images) {
         IntPtr[] in_images_pointers;

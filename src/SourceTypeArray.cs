@@ -21,7 +21,7 @@ namespace HPS {
         /// into it through the pinned pointer. Pinning ends when the fixed block exits.
         /// </summary>
         protected override void ShowArray(HandleRef cptr, Publish.Source.Type[] out_array) {
-            // bind the C# structures pinned memory and call the .C++ Show function
+            // bind the C# structures pinned memory and call the C++ Show function
             unsafe{ fixed(Publish.Source.Type* tempPtr = out_array){
                         HPS_pinvoke_hps_sprk_publish.HPS_SourceTypeArray_ShowArray(cptr, (System.IntPtr)tempPtr );}
             }
